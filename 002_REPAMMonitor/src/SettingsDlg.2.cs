@@ -1,9 +1,6 @@
-using REPAMHandler;
+using static REPAM_Monitor.REPAMHandler;
 using System.Windows.Forms;
-using CodeArtEng.Controls.WindowsForms;
-using CodeArtEng.RPi;
 using System.Globalization;
-using CustomMessageBox;
 
 namespace REPAM_Monitor
 {

@@ -13,8 +13,8 @@ namespace REPAM_Monitor
         private void saveSettings()
         {
             // All conversions run inside one try block, and the first unparsable field aborts the
-            // rest. Values assigned before the failure stay changed in memory, but Save is never
-            // reached, so the stored file keeps its old contents.
+            // rest. Save is then never reached, and the values assigned before the failure are
+            // reloaded, so both the stored file and the settings in memory keep their old contents.
             try
             {
                 Properties.Settings.Default.AIName1 = tbAIName1.Text;
@@ -275,6 +275,7 @@ namespace REPAM_Monitor
             {
                 // This only reports the failure. The calling button handlers still set their
                 // DialogResult and close the dialog afterwards.
+                Properties.Settings.Default.Reload();
                 MessageBox.Show("Error in parameters!");
             }
         }

@@ -414,27 +414,27 @@ namespace REPAM_Monitor
         }
 
         /// <summary>
-        /// This tick follows Form1's static dataActive flag rather than this dialog's own flag. It
+        /// This tick follows MainForm's static dataActive flag rather than this dialog's own flag. It
         /// sets every listed button on each tick, including the Watt/dBm calibration buttons, so
-        /// those are usable only while Form1 reports live data.
+        /// those are usable only while MainForm reports live data.
         /// </summary>
         private void timDataactive_Tick(object sender, EventArgs e)
         {
             // Display data buttons enable/disable
-            btnWriteSaveExit.Enabled = Form1.dataActive;
-            btnReadAIMulDiv.Enabled = Form1.dataActive;
-            btnReadFromREPAM16.Enabled = Form1.dataActive;
-            btnReadFromREPAM712.Enabled = Form1.dataActive;
-            btnReadFanConfig.Enabled = Form1.dataActive;
-            btnReadDualRF.Enabled = Form1.dataActive;
-            btnMinFWDWatt.Enabled = Form1.dataActive;
-            btnMinFWDdBm.Enabled = Form1.dataActive;
-            btnMaxFWDWatt.Enabled = Form1.dataActive;
-            btnMaxFWDdBm.Enabled = Form1.dataActive;
-            btnMinREFWatt.Enabled = Form1.dataActive;
-            btnMinREFdBm.Enabled = Form1.dataActive;
-            btnMaxREFWatt.Enabled = Form1.dataActive;
-            btnMaxREFdBm.Enabled = Form1.dataActive;
+            btnWriteSaveExit.Enabled = MainForm.dataActive;
+            btnReadAIMulDiv.Enabled = MainForm.dataActive;
+            btnReadFromREPAM16.Enabled = MainForm.dataActive;
+            btnReadFromREPAM712.Enabled = MainForm.dataActive;
+            btnReadFanConfig.Enabled = MainForm.dataActive;
+            btnReadDualRF.Enabled = MainForm.dataActive;
+            btnMinFWDWatt.Enabled = MainForm.dataActive;
+            btnMinFWDdBm.Enabled = MainForm.dataActive;
+            btnMaxFWDWatt.Enabled = MainForm.dataActive;
+            btnMaxFWDdBm.Enabled = MainForm.dataActive;
+            btnMinREFWatt.Enabled = MainForm.dataActive;
+            btnMinREFdBm.Enabled = MainForm.dataActive;
+            btnMaxREFWatt.Enabled = MainForm.dataActive;
+            btnMaxREFdBm.Enabled = MainForm.dataActive;
 
         }
 

@@ -1458,5 +1458,1505 @@ namespace REPAM_Monitor
             this.gbCurrentHumid.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        private void InitializeComponentPart3()
+        {
+            this.groupBox11.Controls.Add(this.cbOutputTrig10);
+            this.groupBox11.Controls.Add(this.cbInputTrig10);
+            this.groupBox11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox11.Location = new System.Drawing.Point(272, 202);
+            this.groupBox11.Name = "groupBox11";
+            this.groupBox11.Size = new System.Drawing.Size(258, 195);
+            this.groupBox11.TabIndex = 3;
+            this.groupBox11.TabStop = false;
+            this.groupBox11.Text = "Input trigger 10";
+            this.cbTrigAlarm10.AutoSize = true;
+            this.cbTrigAlarm10.Location = new System.Drawing.Point(11, 165);
+            this.cbTrigAlarm10.Name = "cbTrigAlarm10";
+            this.cbTrigAlarm10.Size = new System.Drawing.Size(88, 20);
+            this.cbTrigAlarm10.TabIndex = 47;
+            this.cbTrigAlarm10.Text = "Trig Alarm";
+            this.toolTip1.SetToolTip(this.cbTrigAlarm10, "If a DO output is selected as output, enable this to also send an ALARM if trigger" +
+                    " is activated");
+            this.cbTrigAlarm10.UseVisualStyleBackColor = true;
+            this.tbThresholdTrig10.Location = new System.Drawing.Point(200, 53);
+            this.tbThresholdTrig10.MaxLength = 8;
+            this.tbThresholdTrig10.Name = "tbThresholdTrig10";
+            this.tbThresholdTrig10.Size = new System.Drawing.Size(52, 22);
+            this.tbThresholdTrig10.TabIndex = 3;
+            this.tbThresholdTrig10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.toolTip1.SetToolTip(this.tbThresholdTrig10, "Enter threshold voltage in mV");
+            this.tbPulseTrig10.Location = new System.Drawing.Point(200, 165);
+            this.tbPulseTrig10.MaxLength = 5;
+            this.tbPulseTrig10.Name = "tbPulseTrig10";
+            this.tbPulseTrig10.Size = new System.Drawing.Size(52, 22);
+            this.tbPulseTrig10.TabIndex = 3;
+            this.tbPulseTrig10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.rbOffTrig10.AutoSize = true;
+            this.rbOffTrig10.Location = new System.Drawing.Point(200, 140);
+            this.rbOffTrig10.Name = "rbOffTrig10";
+            this.rbOffTrig10.Size = new System.Drawing.Size(41, 20);
+            this.rbOffTrig10.TabIndex = 2;
+            this.rbOffTrig10.TabStop = true;
+            this.rbOffTrig10.Text = "Off";
+            this.rbOffTrig10.UseVisualStyleBackColor = true;
+            this.rbPulseTrig10.AutoSize = true;
+            this.rbPulseTrig10.Location = new System.Drawing.Point(120, 165);
+            this.rbPulseTrig10.Name = "rbPulseTrig10";
+            this.rbPulseTrig10.Size = new System.Drawing.Size(59, 20);
+            this.rbPulseTrig10.TabIndex = 2;
+            this.rbPulseTrig10.TabStop = true;
+            this.rbPulseTrig10.Text = "Pulse";
+            this.rbPulseTrig10.UseVisualStyleBackColor = true;
+            this.rbPulseTrig10.CheckedChanged += new System.EventHandler(this.rbPulseTrig10_CheckedChanged);
+            this.rbOnTrig10.AutoSize = true;
+            this.rbOnTrig10.Location = new System.Drawing.Point(120, 139);
+            this.rbOnTrig10.Name = "rbOnTrig10";
+            this.rbOnTrig10.Size = new System.Drawing.Size(42, 20);
+            this.rbOnTrig10.TabIndex = 2;
+            this.rbOnTrig10.TabStop = true;
+            this.rbOnTrig10.Text = "On";
+            this.rbOnTrig10.UseVisualStyleBackColor = true;
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(8, 141);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(84, 16);
+            this.label48.TabIndex = 1;
+            this.label48.Text = "Select action";
+            this.label49.AutoSize = true;
+            this.label49.Location = new System.Drawing.Point(6, 112);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(86, 16);
+            this.label49.TabIndex = 1;
+            this.label49.Text = "Select trigger";
+            this.label50.AutoSize = true;
+            this.label50.Location = new System.Drawing.Point(6, 84);
+            this.label50.Name = "label50";
+            this.label50.Size = new System.Drawing.Size(84, 16);
+            this.label50.TabIndex = 1;
+            this.label50.Text = "Select output";
+            this.label51.AutoSize = true;
+            this.label51.Location = new System.Drawing.Point(6, 56);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(182, 16);
+            this.label51.TabIndex = 1;
+            this.label51.Text = "Threshold (mV/°C/W/SWR 1:)";
+            this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label52.AutoSize = true;
+            this.label52.Location = new System.Drawing.Point(6, 28);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(76, 16);
+            this.label52.TabIndex = 1;
+            this.label52.Text = "Select input";
+            this.cbTrigger10.AutoCompleteCustomSource.AddRange(new string[] {
+            "Above high",
+            "Below low"});
+            this.cbTrigger10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTrigger10.FormattingEnabled = true;
+            this.cbTrigger10.Items.AddRange(new object[] {
+            "Above threshold",
+            "Below threshold"});
+            this.cbTrigger10.Location = new System.Drawing.Point(120, 109);
+            this.cbTrigger10.Name = "cbTrigger10";
+            this.cbTrigger10.Size = new System.Drawing.Size(132, 24);
+            this.cbTrigger10.TabIndex = 0;
+            this.cbOutputTrig10.AutoCompleteCustomSource.AddRange(new string[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6"});
+            this.cbOutputTrig10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutputTrig10.FormattingEnabled = true;
+            this.cbOutputTrig10.Items.AddRange(new object[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6",
+            "ALARM"});
+            this.cbOutputTrig10.Location = new System.Drawing.Point(120, 81);
+            this.cbOutputTrig10.Name = "cbOutputTrig10";
+            this.cbOutputTrig10.Size = new System.Drawing.Size(132, 24);
+            this.cbOutputTrig10.TabIndex = 0;
+            this.cbOutputTrig10.SelectedIndexChanged += new System.EventHandler(this.cbOutputTrig10_SelectedIndexChanged);
+            this.cbInputTrig10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputTrig10.FormattingEnabled = true;
+            this.cbInputTrig10.Items.AddRange(new object[] {
+            "Inactive",
+            "AI1",
+            "AI2",
+            "AI3",
+            "AI4",
+            "AI5",
+            "AI6",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8",
+            "FWD",
+            "REF",
+            "SWR"});
+            this.cbInputTrig10.Location = new System.Drawing.Point(120, 25);
+            this.cbInputTrig10.Name = "cbInputTrig10";
+            this.cbInputTrig10.Size = new System.Drawing.Size(132, 24);
+            this.cbInputTrig10.TabIndex = 0;
+            this.cbInputTrig10.SelectedIndexChanged += new System.EventHandler(this.cbInputTrig10_SelectedIndexChanged);
+            this.groupBox12.Controls.Add(this.cbTrigAlarm9);
+            this.groupBox12.Controls.Add(this.tbThresholdTrig9);
+            this.groupBox12.Controls.Add(this.tbPulseTrig9);
+            this.groupBox12.Controls.Add(this.rbOffTrig9);
+            this.groupBox12.Controls.Add(this.rbPulseTrig9);
+            this.groupBox12.Controls.Add(this.rbOnTrig9);
+            this.groupBox12.Controls.Add(this.label53);
+            this.groupBox12.Controls.Add(this.label54);
+            this.groupBox12.Controls.Add(this.label55);
+            this.groupBox12.Controls.Add(this.label56);
+            this.groupBox12.Controls.Add(this.label57);
+            this.groupBox12.Controls.Add(this.cbTrigger9);
+            this.groupBox12.Controls.Add(this.cbOutputTrig9);
+            this.groupBox12.Controls.Add(this.cbInputTrig9);
+            this.groupBox12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox12.Location = new System.Drawing.Point(8, 202);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Size = new System.Drawing.Size(258, 195);
+            this.groupBox12.TabIndex = 4;
+            this.groupBox12.TabStop = false;
+            this.groupBox12.Text = "Input trigger 9";
+            this.cbTrigAlarm9.AutoSize = true;
+            this.cbTrigAlarm9.Location = new System.Drawing.Point(11, 165);
+            this.cbTrigAlarm9.Name = "cbTrigAlarm9";
+            this.cbTrigAlarm9.Size = new System.Drawing.Size(88, 20);
+            this.cbTrigAlarm9.TabIndex = 47;
+            this.cbTrigAlarm9.Text = "Trig Alarm";
+            this.toolTip1.SetToolTip(this.cbTrigAlarm9, "If a DO output is selected as output, enable this to also send an ALARM if trigger" +
+                    " is activated");
+            this.cbTrigAlarm9.UseVisualStyleBackColor = true;
+            this.tbThresholdTrig9.Location = new System.Drawing.Point(200, 53);
+            this.tbThresholdTrig9.MaxLength = 8;
+            this.tbThresholdTrig9.Name = "tbThresholdTrig9";
+            this.tbThresholdTrig9.Size = new System.Drawing.Size(52, 22);
+            this.tbThresholdTrig9.TabIndex = 3;
+            this.tbThresholdTrig9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.toolTip1.SetToolTip(this.tbThresholdTrig9, "Enter threshold voltage in mV");
+            this.tbPulseTrig9.Location = new System.Drawing.Point(200, 165);
+            this.tbPulseTrig9.MaxLength = 5;
+            this.tbPulseTrig9.Name = "tbPulseTrig9";
+            this.tbPulseTrig9.Size = new System.Drawing.Size(52, 22);
+            this.tbPulseTrig9.TabIndex = 3;
+            this.tbPulseTrig9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.rbOffTrig9.AutoSize = true;
+            this.rbOffTrig9.Location = new System.Drawing.Point(200, 140);
+            this.rbOffTrig9.Name = "rbOffTrig9";
+            this.rbOffTrig9.Size = new System.Drawing.Size(41, 20);
+            this.rbOffTrig9.TabIndex = 2;
+            this.rbOffTrig9.TabStop = true;
+            this.rbOffTrig9.Text = "Off";
+            this.rbOffTrig9.UseVisualStyleBackColor = true;
+            this.rbPulseTrig9.AutoSize = true;
+            this.rbPulseTrig9.Location = new System.Drawing.Point(120, 165);
+            this.rbPulseTrig9.Name = "rbPulseTrig9";
+            this.rbPulseTrig9.Size = new System.Drawing.Size(59, 20);
+            this.rbPulseTrig9.TabIndex = 2;
+            this.rbPulseTrig9.TabStop = true;
+            this.rbPulseTrig9.Text = "Pulse";
+            this.rbPulseTrig9.UseVisualStyleBackColor = true;
+            this.rbPulseTrig9.CheckedChanged += new System.EventHandler(this.rbPulseTrig9_CheckedChanged);
+            this.rbOnTrig9.AutoSize = true;
+            this.rbOnTrig9.Location = new System.Drawing.Point(120, 139);
+            this.rbOnTrig9.Name = "rbOnTrig9";
+            this.rbOnTrig9.Size = new System.Drawing.Size(42, 20);
+            this.rbOnTrig9.TabIndex = 2;
+            this.rbOnTrig9.TabStop = true;
+            this.rbOnTrig9.Text = "On";
+            this.rbOnTrig9.UseVisualStyleBackColor = true;
+            this.label53.AutoSize = true;
+            this.label53.Location = new System.Drawing.Point(8, 141);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(84, 16);
+            this.label53.TabIndex = 1;
+            this.label53.Text = "Select action";
+            this.label54.AutoSize = true;
+            this.label54.Location = new System.Drawing.Point(6, 112);
+            this.label54.Name = "label54";
+            this.label54.Size = new System.Drawing.Size(86, 16);
+            this.label54.TabIndex = 1;
+            this.label54.Text = "Select trigger";
+            this.label55.AutoSize = true;
+            this.label55.Location = new System.Drawing.Point(6, 84);
+            this.label55.Name = "label55";
+            this.label55.Size = new System.Drawing.Size(84, 16);
+            this.label55.TabIndex = 1;
+            this.label55.Text = "Select output";
+            this.label56.AutoSize = true;
+            this.label56.Location = new System.Drawing.Point(6, 56);
+            this.label56.Name = "label56";
+            this.label56.Size = new System.Drawing.Size(182, 16);
+            this.label56.TabIndex = 1;
+            this.label56.Text = "Threshold (mV/°C/W/SWR 1:)";
+            this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label57.AutoSize = true;
+            this.label57.Location = new System.Drawing.Point(6, 28);
+            this.label57.Name = "label57";
+            this.label57.Size = new System.Drawing.Size(76, 16);
+            this.label57.TabIndex = 1;
+            this.label57.Text = "Select input";
+            this.cbTrigger9.AutoCompleteCustomSource.AddRange(new string[] {
+            "Above high",
+            "Below low"});
+            this.cbTrigger9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTrigger9.FormattingEnabled = true;
+            this.cbTrigger9.Items.AddRange(new object[] {
+            "Above threshold",
+            "Below threshold"});
+            this.cbTrigger9.Location = new System.Drawing.Point(120, 109);
+            this.cbTrigger9.Name = "cbTrigger9";
+            this.cbTrigger9.Size = new System.Drawing.Size(132, 24);
+            this.cbTrigger9.TabIndex = 0;
+            this.cbOutputTrig9.AutoCompleteCustomSource.AddRange(new string[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6"});
+            this.cbOutputTrig9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutputTrig9.FormattingEnabled = true;
+            this.cbOutputTrig9.Items.AddRange(new object[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6",
+            "ALARM"});
+            this.cbOutputTrig9.Location = new System.Drawing.Point(120, 81);
+            this.cbOutputTrig9.Name = "cbOutputTrig9";
+            this.cbOutputTrig9.Size = new System.Drawing.Size(132, 24);
+            this.cbOutputTrig9.TabIndex = 0;
+            this.cbOutputTrig9.SelectedIndexChanged += new System.EventHandler(this.cbOutputTrig9_SelectedIndexChanged);
+            this.cbInputTrig9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputTrig9.FormattingEnabled = true;
+            this.cbInputTrig9.Items.AddRange(new object[] {
+            "Inactive",
+            "AI1",
+            "AI2",
+            "AI3",
+            "AI4",
+            "AI5",
+            "AI6",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8",
+            "FWD",
+            "REF",
+            "SWR"});
+            this.cbInputTrig9.Location = new System.Drawing.Point(120, 25);
+            this.cbInputTrig9.Name = "cbInputTrig9";
+            this.cbInputTrig9.Size = new System.Drawing.Size(132, 24);
+            this.cbInputTrig9.TabIndex = 0;
+            this.cbInputTrig9.SelectedIndexChanged += new System.EventHandler(this.cbInputTrig9_SelectedIndexChanged);
+            this.groupBox13.Controls.Add(this.cbTrigAlarm8);
+            this.groupBox13.Controls.Add(this.tbThresholdTrig8);
+            this.groupBox13.Controls.Add(this.tbPulseTrig8);
+            this.groupBox13.Controls.Add(this.rbOffTrig8);
+            this.groupBox13.Controls.Add(this.rbPulseTrig8);
+            this.groupBox13.Controls.Add(this.rbOnTrig8);
+            this.groupBox13.Controls.Add(this.label58);
+            this.groupBox13.Controls.Add(this.label59);
+            this.groupBox13.Controls.Add(this.label60);
+            this.groupBox13.Controls.Add(this.label61);
+            this.groupBox13.Controls.Add(this.label62);
+            this.groupBox13.Controls.Add(this.cbTrigger8);
+            this.groupBox13.Controls.Add(this.cbOutputTrig8);
+            this.groupBox13.Controls.Add(this.cbInputTrig8);
+            this.groupBox13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox13.Location = new System.Drawing.Point(272, 7);
+            this.groupBox13.Name = "groupBox13";
+            this.groupBox13.Size = new System.Drawing.Size(258, 195);
+            this.groupBox13.TabIndex = 5;
+            this.groupBox13.TabStop = false;
+            this.groupBox13.Text = "Input trigger 8";
+            this.cbTrigAlarm8.AutoSize = true;
+            this.cbTrigAlarm8.Location = new System.Drawing.Point(11, 165);
+            this.cbTrigAlarm8.Name = "cbTrigAlarm8";
+            this.cbTrigAlarm8.Size = new System.Drawing.Size(88, 20);
+            this.cbTrigAlarm8.TabIndex = 47;
+            this.cbTrigAlarm8.Text = "Trig Alarm";
+            this.toolTip1.SetToolTip(this.cbTrigAlarm8, "If a DO output is selected as output, enable this to also send an ALARM if trigger" +
+                    " is activated");
+            this.cbTrigAlarm8.UseVisualStyleBackColor = true;
+            this.tbThresholdTrig8.Location = new System.Drawing.Point(200, 53);
+            this.tbThresholdTrig8.MaxLength = 8;
+            this.tbThresholdTrig8.Name = "tbThresholdTrig8";
+            this.tbThresholdTrig8.Size = new System.Drawing.Size(52, 22);
+            this.tbThresholdTrig8.TabIndex = 3;
+            this.tbThresholdTrig8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.toolTip1.SetToolTip(this.tbThresholdTrig8, "Enter threshold voltage in mV");
+            this.tbPulseTrig8.Location = new System.Drawing.Point(200, 165);
+            this.tbPulseTrig8.MaxLength = 5;
+            this.tbPulseTrig8.Name = "tbPulseTrig8";
+            this.tbPulseTrig8.Size = new System.Drawing.Size(52, 22);
+            this.tbPulseTrig8.TabIndex = 3;
+            this.tbPulseTrig8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.rbOffTrig8.AutoSize = true;
+            this.rbOffTrig8.Location = new System.Drawing.Point(200, 140);
+            this.rbOffTrig8.Name = "rbOffTrig8";
+            this.rbOffTrig8.Size = new System.Drawing.Size(41, 20);
+            this.rbOffTrig8.TabIndex = 2;
+            this.rbOffTrig8.TabStop = true;
+            this.rbOffTrig8.Text = "Off";
+            this.rbOffTrig8.UseVisualStyleBackColor = true;
+            this.rbPulseTrig8.AutoSize = true;
+            this.rbPulseTrig8.Location = new System.Drawing.Point(120, 165);
+            this.rbPulseTrig8.Name = "rbPulseTrig8";
+            this.rbPulseTrig8.Size = new System.Drawing.Size(59, 20);
+            this.rbPulseTrig8.TabIndex = 2;
+            this.rbPulseTrig8.TabStop = true;
+            this.rbPulseTrig8.Text = "Pulse";
+            this.rbPulseTrig8.UseVisualStyleBackColor = true;
+            this.rbPulseTrig8.CheckedChanged += new System.EventHandler(this.rbPulseTrig8_CheckedChanged);
+            this.rbOnTrig8.AutoSize = true;
+            this.rbOnTrig8.Location = new System.Drawing.Point(120, 139);
+            this.rbOnTrig8.Name = "rbOnTrig8";
+            this.rbOnTrig8.Size = new System.Drawing.Size(42, 20);
+            this.rbOnTrig8.TabIndex = 2;
+            this.rbOnTrig8.TabStop = true;
+            this.rbOnTrig8.Text = "On";
+            this.rbOnTrig8.UseVisualStyleBackColor = true;
+            this.label58.AutoSize = true;
+            this.label58.Location = new System.Drawing.Point(8, 141);
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.Size(84, 16);
+            this.label58.TabIndex = 1;
+            this.label58.Text = "Select action";
+            this.label59.AutoSize = true;
+            this.label59.Location = new System.Drawing.Point(6, 112);
+            this.label59.Name = "label59";
+            this.label59.Size = new System.Drawing.Size(86, 16);
+            this.label59.TabIndex = 1;
+            this.label59.Text = "Select trigger";
+            this.label60.AutoSize = true;
+            this.label60.Location = new System.Drawing.Point(6, 84);
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.Size(84, 16);
+            this.label60.TabIndex = 1;
+            this.label60.Text = "Select output";
+            this.label61.AutoSize = true;
+            this.label61.Location = new System.Drawing.Point(6, 56);
+            this.label61.Name = "label61";
+            this.label61.Size = new System.Drawing.Size(182, 16);
+            this.label61.TabIndex = 1;
+            this.label61.Text = "Threshold (mV/°C/W/SWR 1:)";
+            this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label62.AutoSize = true;
+            this.label62.Location = new System.Drawing.Point(6, 28);
+            this.label62.Name = "label62";
+            this.label62.Size = new System.Drawing.Size(76, 16);
+            this.label62.TabIndex = 1;
+            this.label62.Text = "Select input";
+            this.cbTrigger8.AutoCompleteCustomSource.AddRange(new string[] {
+            "Above high",
+            "Below low"});
+            this.cbTrigger8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTrigger8.FormattingEnabled = true;
+            this.cbTrigger8.Items.AddRange(new object[] {
+            "Above threshold",
+            "Below threshold"});
+            this.cbTrigger8.Location = new System.Drawing.Point(120, 109);
+            this.cbTrigger8.Name = "cbTrigger8";
+            this.cbTrigger8.Size = new System.Drawing.Size(132, 24);
+            this.cbTrigger8.TabIndex = 0;
+            this.cbOutputTrig8.AutoCompleteCustomSource.AddRange(new string[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6"});
+            this.cbOutputTrig8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutputTrig8.FormattingEnabled = true;
+            this.cbOutputTrig8.Items.AddRange(new object[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6",
+            "ALARM"});
+            this.cbOutputTrig8.Location = new System.Drawing.Point(120, 81);
+            this.cbOutputTrig8.Name = "cbOutputTrig8";
+            this.cbOutputTrig8.Size = new System.Drawing.Size(132, 24);
+            this.cbOutputTrig8.TabIndex = 0;
+            this.cbOutputTrig8.SelectedIndexChanged += new System.EventHandler(this.cbOutputTrig8_SelectedIndexChanged);
+            this.cbInputTrig8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputTrig8.FormattingEnabled = true;
+            this.cbInputTrig8.Items.AddRange(new object[] {
+            "Inactive",
+            "AI1",
+            "AI2",
+            "AI3",
+            "AI4",
+            "AI5",
+            "AI6",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8",
+            "FWD",
+            "REF",
+            "SWR"});
+            this.cbInputTrig8.Location = new System.Drawing.Point(120, 25);
+            this.cbInputTrig8.Name = "cbInputTrig8";
+            this.cbInputTrig8.Size = new System.Drawing.Size(132, 24);
+            this.cbInputTrig8.TabIndex = 0;
+            this.cbInputTrig8.SelectedIndexChanged += new System.EventHandler(this.cbInputTrig8_SelectedIndexChanged);
+            this.groupBox14.Controls.Add(this.cbTrigAlarm7);
+            this.groupBox14.Controls.Add(this.tbThresholdTrig7);
+            this.groupBox14.Controls.Add(this.tbPulseTrig7);
+            this.groupBox14.Controls.Add(this.rbOffTrig7);
+            this.groupBox14.Controls.Add(this.rbPulseTrig7);
+            this.groupBox14.Controls.Add(this.rbOnTrig7);
+            this.groupBox14.Controls.Add(this.label63);
+            this.groupBox14.Controls.Add(this.label64);
+            this.groupBox14.Controls.Add(this.label65);
+            this.groupBox14.Controls.Add(this.label66);
+            this.groupBox14.Controls.Add(this.label67);
+            this.groupBox14.Controls.Add(this.cbTrigger7);
+            this.groupBox14.Controls.Add(this.cbOutputTrig7);
+            this.groupBox14.Controls.Add(this.cbInputTrig7);
+            this.groupBox14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox14.Location = new System.Drawing.Point(8, 7);
+            this.groupBox14.Name = "groupBox14";
+            this.groupBox14.Size = new System.Drawing.Size(258, 195);
+            this.groupBox14.TabIndex = 6;
+            this.groupBox14.TabStop = false;
+            this.groupBox14.Text = "Input trigger 7";
+            this.cbTrigAlarm7.AutoSize = true;
+            this.cbTrigAlarm7.Location = new System.Drawing.Point(11, 165);
+            this.cbTrigAlarm7.Name = "cbTrigAlarm7";
+            this.cbTrigAlarm7.Size = new System.Drawing.Size(88, 20);
+            this.cbTrigAlarm7.TabIndex = 47;
+            this.cbTrigAlarm7.Text = "Trig Alarm";
+            this.toolTip1.SetToolTip(this.cbTrigAlarm7, "If a DO output is selected as output, enable this to also send an ALARM if trigger" +
+                    " is activated");
+            this.cbTrigAlarm7.UseVisualStyleBackColor = true;
+            this.tbThresholdTrig7.Location = new System.Drawing.Point(200, 53);
+            this.tbThresholdTrig7.MaxLength = 8;
+            this.tbThresholdTrig7.Name = "tbThresholdTrig7";
+            this.tbThresholdTrig7.Size = new System.Drawing.Size(52, 22);
+            this.tbThresholdTrig7.TabIndex = 3;
+            this.tbThresholdTrig7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.toolTip1.SetToolTip(this.tbThresholdTrig7, "Enter threshold voltage in mV");
+            this.tbPulseTrig7.Location = new System.Drawing.Point(200, 165);
+            this.tbPulseTrig7.MaxLength = 5;
+            this.tbPulseTrig7.Name = "tbPulseTrig7";
+            this.tbPulseTrig7.Size = new System.Drawing.Size(52, 22);
+            this.tbPulseTrig7.TabIndex = 3;
+            this.tbPulseTrig7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.rbOffTrig7.AutoSize = true;
+            this.rbOffTrig7.Location = new System.Drawing.Point(200, 140);
+            this.rbOffTrig7.Name = "rbOffTrig7";
+            this.rbOffTrig7.Size = new System.Drawing.Size(41, 20);
+            this.rbOffTrig7.TabIndex = 2;
+            this.rbOffTrig7.TabStop = true;
+            this.rbOffTrig7.Text = "Off";
+            this.rbOffTrig7.UseVisualStyleBackColor = true;
+            this.rbPulseTrig7.AutoSize = true;
+            this.rbPulseTrig7.Location = new System.Drawing.Point(120, 165);
+            this.rbPulseTrig7.Name = "rbPulseTrig7";
+            this.rbPulseTrig7.Size = new System.Drawing.Size(59, 20);
+            this.rbPulseTrig7.TabIndex = 2;
+            this.rbPulseTrig7.TabStop = true;
+            this.rbPulseTrig7.Text = "Pulse";
+            this.rbPulseTrig7.UseVisualStyleBackColor = true;
+            this.rbPulseTrig7.CheckedChanged += new System.EventHandler(this.rbPulseTrig7_CheckedChanged);
+            this.rbOnTrig7.AutoSize = true;
+            this.rbOnTrig7.Location = new System.Drawing.Point(120, 139);
+            this.rbOnTrig7.Name = "rbOnTrig7";
+            this.rbOnTrig7.Size = new System.Drawing.Size(42, 20);
+            this.rbOnTrig7.TabIndex = 2;
+            this.rbOnTrig7.TabStop = true;
+            this.rbOnTrig7.Text = "On";
+            this.rbOnTrig7.UseVisualStyleBackColor = true;
+            this.label63.AutoSize = true;
+            this.label63.Location = new System.Drawing.Point(8, 141);
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.Size(84, 16);
+            this.label63.TabIndex = 1;
+            this.label63.Text = "Select action";
+            this.label64.AutoSize = true;
+            this.label64.Location = new System.Drawing.Point(6, 112);
+            this.label64.Name = "label64";
+            this.label64.Size = new System.Drawing.Size(86, 16);
+            this.label64.TabIndex = 1;
+            this.label64.Text = "Select trigger";
+            this.label65.AutoSize = true;
+            this.label65.Location = new System.Drawing.Point(6, 84);
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.Size(84, 16);
+            this.label65.TabIndex = 1;
+            this.label65.Text = "Select output";
+            this.label66.AutoSize = true;
+            this.label66.Location = new System.Drawing.Point(6, 56);
+            this.label66.Name = "label66";
+            this.label66.Size = new System.Drawing.Size(182, 16);
+            this.label66.TabIndex = 1;
+            this.label66.Text = "Threshold (mV/°C/W/SWR 1:)";
+            this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label67.AutoSize = true;
+            this.label67.Location = new System.Drawing.Point(6, 28);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(76, 16);
+            this.label67.TabIndex = 1;
+            this.label67.Text = "Select input";
+            this.cbTrigger7.AutoCompleteCustomSource.AddRange(new string[] {
+            "Above high",
+            "Below low"});
+            this.cbTrigger7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTrigger7.FormattingEnabled = true;
+            this.cbTrigger7.Items.AddRange(new object[] {
+            "Above threshold",
+            "Below threshold"});
+            this.cbTrigger7.Location = new System.Drawing.Point(120, 109);
+            this.cbTrigger7.Name = "cbTrigger7";
+            this.cbTrigger7.Size = new System.Drawing.Size(132, 24);
+            this.cbTrigger7.TabIndex = 0;
+            this.cbOutputTrig7.AutoCompleteCustomSource.AddRange(new string[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6"});
+            this.cbOutputTrig7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutputTrig7.FormattingEnabled = true;
+            this.cbOutputTrig7.Items.AddRange(new object[] {
+            "DO1",
+            "DO2",
+            "DO3",
+            "DO4",
+            "DO5",
+            "DO6",
+            "ALARM"});
+            this.cbOutputTrig7.Location = new System.Drawing.Point(120, 81);
+            this.cbOutputTrig7.Name = "cbOutputTrig7";
+            this.cbOutputTrig7.Size = new System.Drawing.Size(132, 24);
+            this.cbOutputTrig7.TabIndex = 0;
+            this.cbOutputTrig7.SelectedIndexChanged += new System.EventHandler(this.cbOutputTrig7_SelectedIndexChanged);
+            this.cbInputTrig7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputTrig7.FormattingEnabled = true;
+            this.cbInputTrig7.Items.AddRange(new object[] {
+            "Inactive",
+            "AI1",
+            "AI2",
+            "AI3",
+            "AI4",
+            "AI5",
+            "AI6",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8",
+            "FWD",
+            "REF",
+            "SWR"});
+            this.cbInputTrig7.Location = new System.Drawing.Point(120, 25);
+            this.cbInputTrig7.Name = "cbInputTrig7";
+            this.cbInputTrig7.Size = new System.Drawing.Size(132, 24);
+            this.cbInputTrig7.TabIndex = 0;
+            this.cbInputTrig7.SelectedIndexChanged += new System.EventHandler(this.cbInputTrig7_SelectedIndexChanged);
+            // 
+            // tabFan
+            // 
+            this.tabFan.Controls.Add(this.label136);
+            this.tabFan.Controls.Add(this.btnReadFanConfig);
+            this.tabFan.Controls.Add(this.gbFan2);
+            this.tabFan.Controls.Add(this.gbFan1);
+            this.tabFan.Location = new System.Drawing.Point(4, 22);
+            this.tabFan.Name = "tabFan";
+            this.tabFan.Padding = new System.Windows.Forms.Padding(3);
+            this.tabFan.Size = new System.Drawing.Size(538, 624);
+            this.tabFan.TabIndex = 4;
+            this.tabFan.Text = "Fan";
+            this.tabFan.UseVisualStyleBackColor = true;
+            this.label136.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label136.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label136.Location = new System.Drawing.Point(7, 225);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(522, 120);
+            this.label136.TabIndex = 2;
+            this.label136.Text = "The fan controllers: for each fan, the temperature input and the fan speed at a low and at a high temperature.";
+            this.btnReadFanConfig.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnReadFanConfig.Location = new System.Drawing.Point(143, 595);
+            this.btnReadFanConfig.Name = "btnReadFanConfig";
+            this.btnReadFanConfig.Size = new System.Drawing.Size(257, 23);
+            this.btnReadFanConfig.TabIndex = 20;
+            this.btnReadFanConfig.Text = "Read fan controller setup from REPAM device";
+            this.toolTip1.SetToolTip(this.btnReadFanConfig, "Fetch settings from REPAM device");
+            this.btnReadFanConfig.UseVisualStyleBackColor = true;
+            this.btnReadFanConfig.Click += new System.EventHandler(this.btnReadFanConfig_Click);
+            this.gbFan1.Controls.Add(this.tbHighFanFan1);
+            this.gbFan1.Controls.Add(this.tbHighTempFan1);
+            this.gbFan1.Controls.Add(this.tbLowFanFan1);
+            this.gbFan1.Controls.Add(this.tbLowTempFan1);
+            this.gbFan1.Controls.Add(this.label1);
+            this.gbFan1.Controls.Add(this.label2);
+            this.gbFan1.Controls.Add(this.label3);
+            this.gbFan1.Controls.Add(this.label4);
+            this.gbFan1.Controls.Add(this.label68);
+            this.gbFan1.Controls.Add(this.cbInputFan1);
+            this.gbFan1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gbFan1.Location = new System.Drawing.Point(7, 7);
+            this.gbFan1.Name = "gbFan1";
+            this.gbFan1.Size = new System.Drawing.Size(258, 195);
+            this.gbFan1.TabIndex = 0;
+            this.gbFan1.TabStop = false;
+            this.gbFan1.Text = "Fan 1";
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(6, 28);
+            this.label1.Name = "label1";
+            this.label1.TabIndex = 1;
+            this.label1.Text = "Select input";
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(6, 56);
+            this.label2.Name = "label2";
+            this.label2.TabIndex = 1;
+            this.label2.Text = "Low temperature (°C)";
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(6, 84);
+            this.label3.Name = "label3";
+            this.label3.TabIndex = 1;
+            this.label3.Text = "Fan speed at low (%)";
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(6, 112);
+            this.label4.Name = "label4";
+            this.label4.TabIndex = 1;
+            this.label4.Text = "High temperature (°C)";
+            this.label68.AutoSize = true;
+            this.label68.Location = new System.Drawing.Point(6, 140);
+            this.label68.Name = "label68";
+            this.label68.TabIndex = 1;
+            this.label68.Text = "Fan speed at high (%)";
+            this.cbInputFan1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputFan1.FormattingEnabled = true;
+            this.cbInputFan1.Items.AddRange(new object[] {
+            "Inactive",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8"});
+            this.cbInputFan1.Location = new System.Drawing.Point(120, 25);
+            this.cbInputFan1.Name = "cbInputFan1";
+            this.cbInputFan1.Size = new System.Drawing.Size(132, 24);
+            this.cbInputFan1.TabIndex = 0;
+            this.toolTip1.SetToolTip(this.cbInputFan1, "Select temperature input for this fan");
+            this.cbInputFan1.SelectedIndexChanged += new System.EventHandler(this.cbInputFan1_SelectedIndexChanged);
+            this.tbLowTempFan1.Location = new System.Drawing.Point(200, 53);
+            this.tbLowTempFan1.MaxLength = 5;
+            this.tbLowTempFan1.Name = "tbLowTempFan1";
+            this.tbLowTempFan1.Size = new System.Drawing.Size(52, 22);
+            this.tbLowTempFan1.TabIndex = 1;
+            this.tbLowTempFan1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbLowFanFan1.Location = new System.Drawing.Point(200, 81);
+            this.tbLowFanFan1.MaxLength = 5;
+            this.tbLowFanFan1.Name = "tbLowFanFan1";
+            this.tbLowFanFan1.Size = new System.Drawing.Size(52, 22);
+            this.tbLowFanFan1.TabIndex = 2;
+            this.tbLowFanFan1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbHighTempFan1.Location = new System.Drawing.Point(200, 109);
+            this.tbHighTempFan1.MaxLength = 5;
+            this.tbHighTempFan1.Name = "tbHighTempFan1";
+            this.tbHighTempFan1.Size = new System.Drawing.Size(52, 22);
+            this.tbHighTempFan1.TabIndex = 3;
+            this.tbHighTempFan1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbHighFanFan1.Location = new System.Drawing.Point(200, 137);
+            this.tbHighFanFan1.MaxLength = 5;
+            this.tbHighFanFan1.Name = "tbHighFanFan1";
+            this.tbHighFanFan1.Size = new System.Drawing.Size(52, 22);
+            this.tbHighFanFan1.TabIndex = 4;
+            this.tbHighFanFan1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.gbFan2.Controls.Add(this.tbHighFanFan2);
+            this.gbFan2.Controls.Add(this.tbHighTempFan2);
+            this.gbFan2.Controls.Add(this.tbLowFanFan2);
+            this.gbFan2.Controls.Add(this.tbLowTempFan2);
+            this.gbFan2.Controls.Add(this.label73);
+            this.gbFan2.Controls.Add(this.label72);
+            this.gbFan2.Controls.Add(this.label71);
+            this.gbFan2.Controls.Add(this.label70);
+            this.gbFan2.Controls.Add(this.label69);
+            this.gbFan2.Controls.Add(this.cbInputFan2);
+            this.gbFan2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gbFan2.Location = new System.Drawing.Point(271, 7);
+            this.gbFan2.Name = "gbFan2";
+            this.gbFan2.Size = new System.Drawing.Size(258, 195);
+            this.gbFan2.TabIndex = 1;
+            this.gbFan2.TabStop = false;
+            this.gbFan2.Text = "Fan 2";
+            this.label73.AutoSize = true;
+            this.label73.Location = new System.Drawing.Point(6, 28);
+            this.label73.Name = "label73";
+            this.label73.TabIndex = 1;
+            this.label73.Text = "Select input";
+            this.label72.AutoSize = true;
+            this.label72.Location = new System.Drawing.Point(6, 56);
+            this.label72.Name = "label72";
+            this.label72.TabIndex = 1;
+            this.label72.Text = "Low temperature (°C)";
+            this.label71.AutoSize = true;
+            this.label71.Location = new System.Drawing.Point(6, 84);
+            this.label71.Name = "label71";
+            this.label71.TabIndex = 1;
+            this.label71.Text = "Fan speed at low (%)";
+            this.label70.AutoSize = true;
+            this.label70.Location = new System.Drawing.Point(6, 112);
+            this.label70.Name = "label70";
+            this.label70.TabIndex = 1;
+            this.label70.Text = "High temperature (°C)";
+            this.label69.AutoSize = true;
+            this.label69.Location = new System.Drawing.Point(6, 140);
+            this.label69.Name = "label69";
+            this.label69.TabIndex = 1;
+            this.label69.Text = "Fan speed at high (%)";
+            this.cbInputFan2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputFan2.FormattingEnabled = true;
+            this.cbInputFan2.Items.AddRange(new object[] {
+            "Inactive",
+            "T1",
+            "T2",
+            "T3",
+            "T4",
+            "T5",
+            "T6",
+            "T7",
+            "T8"});
+            this.cbInputFan2.Location = new System.Drawing.Point(120, 25);
+            this.cbInputFan2.Name = "cbInputFan2";
+            this.cbInputFan2.Size = new System.Drawing.Size(132, 24);
+            this.cbInputFan2.TabIndex = 0;
+            this.toolTip1.SetToolTip(this.cbInputFan2, "Select temperature input for this fan");
+            this.cbInputFan2.SelectedIndexChanged += new System.EventHandler(this.cbInputFan2_SelectedIndexChanged);
+            this.tbLowTempFan2.Location = new System.Drawing.Point(200, 53);
+            this.tbLowTempFan2.MaxLength = 5;
+            this.tbLowTempFan2.Name = "tbLowTempFan2";
+            this.tbLowTempFan2.Size = new System.Drawing.Size(52, 22);
+            this.tbLowTempFan2.TabIndex = 1;
+            this.tbLowTempFan2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbLowFanFan2.Location = new System.Drawing.Point(200, 81);
+            this.tbLowFanFan2.MaxLength = 5;
+            this.tbLowFanFan2.Name = "tbLowFanFan2";
+            this.tbLowFanFan2.Size = new System.Drawing.Size(52, 22);
+            this.tbLowFanFan2.TabIndex = 2;
+            this.tbLowFanFan2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbHighTempFan2.Location = new System.Drawing.Point(200, 109);
+            this.tbHighTempFan2.MaxLength = 5;
+            this.tbHighTempFan2.Name = "tbHighTempFan2";
+            this.tbHighTempFan2.Size = new System.Drawing.Size(52, 22);
+            this.tbHighTempFan2.TabIndex = 3;
+            this.tbHighTempFan2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tbHighFanFan2.Location = new System.Drawing.Point(200, 137);
+            this.tbHighFanFan2.MaxLength = 5;
+            this.tbHighFanFan2.Name = "tbHighFanFan2";
+            this.tbHighFanFan2.Size = new System.Drawing.Size(52, 22);
+            this.tbHighFanFan2.TabIndex = 4;
+            this.tbHighFanFan2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // tabDualRF
+            // 
+            this.tabDualRF.Controls.Add(this.lgSWR);
+            this.tabDualRF.Controls.Add(this.lgPref);
+            this.tabDualRF.Controls.Add(this.lgPout);
+            this.tabDualRF.Controls.Add(this.groupBox15);
+            this.tabDualRF.Controls.Add(this.btnReadDualRF);
+            this.tabDualRF.Controls.Add(this.groupBox16);
+            this.tabDualRF.Location = new System.Drawing.Point(4, 22);
+            this.tabDualRF.Name = "tabDualRF";
+            this.tabDualRF.Padding = new System.Windows.Forms.Padding(3);
+            this.tabDualRF.Size = new System.Drawing.Size(538, 624);
+            this.tabDualRF.TabIndex = 5;
+            this.tabDualRF.Text = "Dual RF Head";
+            this.tabDualRF.UseVisualStyleBackColor = true;
+            this.lgPout.Location = new System.Drawing.Point(321, 302);
+            this.lgPout.Name = "lgPout";
+            this.lgPout.Size = new System.Drawing.Size(211, 60);
+            this.lgPout.TabIndex = 30;
+            this.lgPout.Text = "Pout (W)";
+            this.lgPref.Location = new System.Drawing.Point(321, 372);
+            this.lgPref.Name = "lgPref";
+            this.lgPref.Size = new System.Drawing.Size(211, 60);
+            this.lgPref.TabIndex = 31;
+            this.lgPref.Text = "Pref (W)";
+            this.lgSWR.Location = new System.Drawing.Point(321, 442);
+            this.lgSWR.Name = "lgSWR";
+            this.lgSWR.Size = new System.Drawing.Size(211, 60);
+            this.lgSWR.TabIndex = 32;
+            this.lgSWR.Text = "SWR";
+            this.lgPout.Click += new System.EventHandler(this.lgPout_Click);
+            this.groupBox15.Controls.Add(this.label85);
+            this.groupBox15.Controls.Add(this.label86);
+            this.groupBox15.Controls.Add(this.label87);
+            this.groupBox15.Controls.Add(this.label88);
+            this.groupBox15.Controls.Add(this.label90);
+            this.groupBox15.Controls.Add(this.label91);
+            this.groupBox15.Controls.Add(this.label92);
+            this.groupBox15.Controls.Add(this.label93);
+            this.groupBox15.Controls.Add(this.label94);
+            this.groupBox15.Controls.Add(this.label95);
+            this.groupBox15.Controls.Add(this.label98);
+            this.groupBox15.Controls.Add(this.label99);
+            this.groupBox15.Controls.Add(this.lblDualHeadWFWD);
+            this.groupBox15.Controls.Add(this.lblDualHeaddBmFWD);
+            this.groupBox15.Controls.Add(this.lblPeakFWD);
+            this.groupBox15.Controls.Add(this.lblVFWD);
+            this.groupBox15.Controls.Add(this.lblDualHeadSlopeFWD);
+            this.groupBox15.Controls.Add(this.lblDualHeadInterceptFWD);
+            this.groupBox15.Controls.Add(this.lblDualHeadWREF);
+            this.groupBox15.Controls.Add(this.lblDualHeaddBmREF);
+            this.groupBox15.Controls.Add(this.lblPeakREF);
+            this.groupBox15.Controls.Add(this.lblVREF);
+            this.groupBox15.Controls.Add(this.lblDualHeadSlopeREF);
+            this.groupBox15.Controls.Add(this.lblDualHeadInterceptREF);
+            this.groupBox15.Location = new System.Drawing.Point(321, 6);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Size = new System.Drawing.Size(211, 290);
+            this.groupBox15.TabIndex = 31;
+            this.groupBox15.TabStop = false;
+            this.groupBox15.Text = "Readings";
+            this.label85.AutoSize = true;
+            this.label85.Location = new System.Drawing.Point(6, 20);
+            this.label85.Name = "label85";
+            this.label85.TabIndex = 1;
+            this.label85.Text = "FWD (W)";
+            this.lblDualHeadWFWD.AutoSize = true;
+            this.lblDualHeadWFWD.Location = new System.Drawing.Point(100, 20);
+            this.lblDualHeadWFWD.Name = "lblDualHeadWFWD";
+            this.lblDualHeadWFWD.TabIndex = 1;
+            this.lblDualHeadWFWD.Text = "--";
+            this.label86.AutoSize = true;
+            this.label86.Location = new System.Drawing.Point(6, 42);
+            this.label86.Name = "label86";
+            this.label86.TabIndex = 1;
+            this.label86.Text = "FWD (dBm)";
+            this.lblDualHeaddBmFWD.AutoSize = true;
+            this.lblDualHeaddBmFWD.Location = new System.Drawing.Point(100, 42);
+            this.lblDualHeaddBmFWD.Name = "lblDualHeaddBmFWD";
+            this.lblDualHeaddBmFWD.TabIndex = 1;
+            this.lblDualHeaddBmFWD.Text = "--";
+            this.label87.AutoSize = true;
+            this.label87.Location = new System.Drawing.Point(6, 64);
+            this.label87.Name = "label87";
+            this.label87.TabIndex = 1;
+            this.label87.Text = "FWD peak (W)";
+            this.lblPeakFWD.AutoSize = true;
+            this.lblPeakFWD.Location = new System.Drawing.Point(100, 64);
+            this.lblPeakFWD.Name = "lblPeakFWD";
+            this.lblPeakFWD.TabIndex = 1;
+            this.lblPeakFWD.Text = "--";
+            this.label88.AutoSize = true;
+            this.label88.Location = new System.Drawing.Point(6, 86);
+            this.label88.Name = "label88";
+            this.label88.TabIndex = 1;
+            this.label88.Text = "FWD (mV)";
+            this.lblVFWD.AutoSize = true;
+            this.lblVFWD.Location = new System.Drawing.Point(100, 86);
+            this.lblVFWD.Name = "lblVFWD";
+            this.lblVFWD.TabIndex = 1;
+            this.lblVFWD.Text = "--";
+            this.label90.AutoSize = true;
+            this.label90.Location = new System.Drawing.Point(6, 108);
+            this.label90.Name = "label90";
+            this.label90.TabIndex = 1;
+            this.label90.Text = "FWD slope";
+            this.lblDualHeadSlopeFWD.AutoSize = true;
+            this.lblDualHeadSlopeFWD.Location = new System.Drawing.Point(100, 108);
+            this.lblDualHeadSlopeFWD.Name = "lblDualHeadSlopeFWD";
+            this.lblDualHeadSlopeFWD.TabIndex = 1;
+            this.lblDualHeadSlopeFWD.Text = "--";
+            this.label91.AutoSize = true;
+            this.label91.Location = new System.Drawing.Point(6, 130);
+            this.label91.Name = "label91";
+            this.label91.TabIndex = 1;
+            this.label91.Text = "FWD intercept";
+            this.lblDualHeadInterceptFWD.AutoSize = true;
+            this.lblDualHeadInterceptFWD.Location = new System.Drawing.Point(100, 130);
+            this.lblDualHeadInterceptFWD.Name = "lblDualHeadInterceptFWD";
+            this.lblDualHeadInterceptFWD.TabIndex = 1;
+            this.lblDualHeadInterceptFWD.Text = "--";
+            this.label92.AutoSize = true;
+            this.label92.Location = new System.Drawing.Point(6, 152);
+            this.label92.Name = "label92";
+            this.label92.TabIndex = 1;
+            this.label92.Text = "REF (W)";
+            this.lblDualHeadWREF.AutoSize = true;
+            this.lblDualHeadWREF.Location = new System.Drawing.Point(100, 152);
+            this.lblDualHeadWREF.Name = "lblDualHeadWREF";
+            this.lblDualHeadWREF.TabIndex = 1;
+            this.lblDualHeadWREF.Text = "--";
+            this.label93.AutoSize = true;
+            this.label93.Location = new System.Drawing.Point(6, 174);
+            this.label93.Name = "label93";
+            this.label93.TabIndex = 1;
+            this.label93.Text = "REF (dBm)";
+            this.lblDualHeaddBmREF.AutoSize = true;
+            this.lblDualHeaddBmREF.Location = new System.Drawing.Point(100, 174);
+            this.lblDualHeaddBmREF.Name = "lblDualHeaddBmREF";
+            this.lblDualHeaddBmREF.TabIndex = 1;
+            this.lblDualHeaddBmREF.Text = "--";
+            this.label94.AutoSize = true;
+            this.label94.Location = new System.Drawing.Point(6, 196);
+            this.label94.Name = "label94";
+            this.label94.TabIndex = 1;
+            this.label94.Text = "REF peak (W)";
+            this.lblPeakREF.AutoSize = true;
+            this.lblPeakREF.Location = new System.Drawing.Point(100, 196);
+            this.lblPeakREF.Name = "lblPeakREF";
+            this.lblPeakREF.TabIndex = 1;
+            this.lblPeakREF.Text = "--";
+            this.label95.AutoSize = true;
+            this.label95.Location = new System.Drawing.Point(6, 218);
+            this.label95.Name = "label95";
+            this.label95.TabIndex = 1;
+            this.label95.Text = "REF (mV)";
+            this.lblVREF.AutoSize = true;
+            this.lblVREF.Location = new System.Drawing.Point(100, 218);
+            this.lblVREF.Name = "lblVREF";
+            this.lblVREF.TabIndex = 1;
+            this.lblVREF.Text = "--";
+            this.label98.AutoSize = true;
+            this.label98.Location = new System.Drawing.Point(6, 240);
+            this.label98.Name = "label98";
+            this.label98.TabIndex = 1;
+            this.label98.Text = "REF slope";
+            this.lblDualHeadSlopeREF.AutoSize = true;
+            this.lblDualHeadSlopeREF.Location = new System.Drawing.Point(100, 240);
+            this.lblDualHeadSlopeREF.Name = "lblDualHeadSlopeREF";
+            this.lblDualHeadSlopeREF.TabIndex = 1;
+            this.lblDualHeadSlopeREF.Text = "--";
+            this.label99.AutoSize = true;
+            this.label99.Location = new System.Drawing.Point(6, 262);
+            this.label99.Name = "label99";
+            this.label99.TabIndex = 1;
+            this.label99.Text = "REF intercept";
+            this.lblDualHeadInterceptREF.AutoSize = true;
+            this.lblDualHeadInterceptREF.Location = new System.Drawing.Point(100, 262);
+            this.lblDualHeadInterceptREF.Name = "lblDualHeadInterceptREF";
+            this.lblDualHeadInterceptREF.TabIndex = 1;
+            this.lblDualHeadInterceptREF.Text = "--";
+            this.groupBox16.Controls.Add(this.label74);
+            this.groupBox16.Controls.Add(this.cbInputFWD);
+            this.groupBox16.Controls.Add(this.label75);
+            this.groupBox16.Controls.Add(this.cbInputREF);
+            this.groupBox16.Controls.Add(this.label76);
+            this.groupBox16.Controls.Add(this.tbCouplingFWD);
+            this.groupBox16.Controls.Add(this.label77);
+            this.groupBox16.Controls.Add(this.tbCouplingREF);
+            this.label74.AutoSize = true;
+            this.label74.Location = new System.Drawing.Point(6, 29);
+            this.label74.Name = "label74";
+            this.label74.TabIndex = 1;
+            this.label74.Text = "FWD input";
+            this.label75.AutoSize = true;
+            this.label75.Location = new System.Drawing.Point(6, 57);
+            this.label75.Name = "label75";
+            this.label75.TabIndex = 1;
+            this.label75.Text = "REF input";
+            this.cbInputFWD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputFWD.FormattingEnabled = true;
+            this.cbInputREF.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInputREF.FormattingEnabled = true;
+            this.cbInputREF.Items.AddRange(new object[] {
+            "Inactive",
+            "AI1",
+            "AI2",
+            "AI3",
+            "AI4",
+            "AI5",
+            "AI6"});
+            this.cbInputREF.Location = new System.Drawing.Point(174, 54);
+            this.cbInputREF.Name = "cbInputREF";
+            this.cbInputREF.Size = new System.Drawing.Size(132, 24);
+            this.cbInputREF.TabIndex = 2;
+            this.toolTip1.SetToolTip(this.cbInputREF, "Select analog input for reflected power");
+            this.cbInputREF.SelectedIndexChanged += new System.EventHandler(this.cbInputREF_SelectedIndexChanged);
+            this.label76.AutoSize = true;
+            this.label76.Location = new System.Drawing.Point(6, 88);
+            this.label76.Name = "label76";
+            this.label76.TabIndex = 1;
+            this.label76.Text = "FWD coupling (dB)";
+            this.tbCouplingFWD.Location = new System.Drawing.Point(110, 85);
+            this.tbCouplingFWD.MaxLength = 5;
+            this.tbCouplingFWD.Name = "tbCouplingFWD";
+            this.tbCouplingFWD.Size = new System.Drawing.Size(50, 22);
+            this.tbCouplingFWD.TabIndex = 3;
+            this.tbCouplingFWD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.label77.AutoSize = true;
+            this.label77.Location = new System.Drawing.Point(170, 88);
+            this.label77.Name = "label77";
+            this.label77.TabIndex = 1;
+            this.label77.Text = "REF (dB)";
+            this.tbCouplingREF.Location = new System.Drawing.Point(256, 85);
+            this.tbCouplingREF.MaxLength = 5;
+            this.tbCouplingREF.Name = "tbCouplingREF";
+            this.tbCouplingREF.Size = new System.Drawing.Size(50, 22);
+            this.tbCouplingREF.TabIndex = 4;
+            this.tbCouplingREF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+        }
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnWriteSaveExit;
+        private System.Windows.Forms.TabControl tabSettings;
+        private System.Windows.Forms.TabPage tbIONames;
+        private System.Windows.Forms.GroupBox groupBox25;
+        private System.Windows.Forms.TextBox tbFANName2;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.TextBox tbFANName1;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.GroupBox groupBox23;
+        private System.Windows.Forms.TextBox tbDIName4;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.TextBox tbDIName3;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.TextBox tbDIName2;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.TextBox tbDIName1;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.GroupBox groupBox26;
+        private System.Windows.Forms.TextBox tbTName8;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.TextBox tbTName6;
+        private System.Windows.Forms.TextBox tbTName7;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.TextBox tbTName5;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.TextBox tbTName4;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.TextBox tbTName3;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.TextBox tbTName2;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.TextBox tbTName1;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.GroupBox groupBox24;
+        private System.Windows.Forms.TextBox tbDOName6;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.TextBox tbDOName5;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.TextBox tbDOName4;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.TextBox tbDOName3;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.TextBox tbDOName2;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.TextBox tbDOName1;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.GroupBox groupBox21;
+        private System.Windows.Forms.TextBox tbAIName6;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.TextBox tbAIName5;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.TextBox tbAIName4;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.TextBox tbAIName3;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.TextBox tbAIName2;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.TextBox tbAIName1;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Button btnReadIONames;
+        private System.Windows.Forms.TabPage AIScaling;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Button btnReadAIMulDiv;
+        private System.Windows.Forms.GroupBox groupBox19;
+        private System.Windows.Forms.TextBox tbAIMul6;
+        private System.Windows.Forms.TextBox tbAIMul5;
+        private System.Windows.Forms.TextBox tbAIMul4;
+        private System.Windows.Forms.TextBox tbAIMul3;
+        private System.Windows.Forms.TextBox tbAIMul2;
+        private System.Windows.Forms.TextBox tbAIMul1;
+        private System.Windows.Forms.Label lblMulNameAI6;
+        private System.Windows.Forms.Label lblMulNameAI5;
+        private System.Windows.Forms.Label lblMulNameAI4;
+        private System.Windows.Forms.Label lblMulNameAI3;
+        private System.Windows.Forms.Label lblMulNameAI2;
+        private System.Windows.Forms.Label lblMulNameAI1;
+        private System.Windows.Forms.TabPage pageTrigger1_6;
+        private System.Windows.Forms.Button btnReadFromREPAM16;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.CheckBox cbTrigAlarm6;
+        private System.Windows.Forms.TextBox tbThresholdTrig6;
+        private System.Windows.Forms.TextBox tbPulseTrig6;
+        private System.Windows.Forms.RadioButton rbOffTrig6;
+        private System.Windows.Forms.RadioButton rbPulseTrig6;
+        private System.Windows.Forms.RadioButton rbOnTrig6;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.ComboBox cbTrigger6;
+        private System.Windows.Forms.ComboBox cbOutputTrig6;
+        private System.Windows.Forms.ComboBox cbInputTrig6;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.CheckBox cbTrigAlarm5;
+        private System.Windows.Forms.TextBox tbThresholdTrig5;
+        private System.Windows.Forms.TextBox tbPulseTrig5;
+        private System.Windows.Forms.RadioButton rbOffTrig5;
+        private System.Windows.Forms.RadioButton rbPulseTrig5;
+        private System.Windows.Forms.RadioButton rbOnTrig5;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.ComboBox cbTrigger5;
+        private System.Windows.Forms.ComboBox cbOutputTrig5;
+        private System.Windows.Forms.ComboBox cbInputTrig5;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.CheckBox cbTrigAlarm4;
+        private System.Windows.Forms.TextBox tbThresholdTrig4;
+        private System.Windows.Forms.TextBox tbPulseTrig4;
+        private System.Windows.Forms.RadioButton rbOffTrig4;
+        private System.Windows.Forms.RadioButton rbPulseTrig4;
+        private System.Windows.Forms.RadioButton rbOnTrig4;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.ComboBox cbTrigger4;
+        private System.Windows.Forms.ComboBox cbOutputTrig4;
+        private System.Windows.Forms.ComboBox cbInputTrig4;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.CheckBox cbTrigAlarm3;
+        private System.Windows.Forms.TextBox tbThresholdTrig3;
+        private System.Windows.Forms.TextBox tbPulseTrig3;
+        private System.Windows.Forms.RadioButton rbOffTrig3;
+        private System.Windows.Forms.RadioButton rbPulseTrig3;
+        private System.Windows.Forms.RadioButton rbOnTrig3;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.ComboBox cbTrigger3;
+        private System.Windows.Forms.ComboBox cbOutputTrig3;
+        private System.Windows.Forms.ComboBox cbInputTrig3;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.CheckBox cbTrigAlarm2;
+        private System.Windows.Forms.TextBox tbThresholdTrig2;
+        private System.Windows.Forms.TextBox tbPulseTrig2;
+        private System.Windows.Forms.RadioButton rbOffTrig2;
+        private System.Windows.Forms.RadioButton rbPulseTrig2;
+        private System.Windows.Forms.RadioButton rbOnTrig2;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.ComboBox cbTrigger2;
+        private System.Windows.Forms.ComboBox cbOutputTrig2;
+        private System.Windows.Forms.ComboBox cbInputTrig2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.CheckBox cbTrigAlarm1;
+        private System.Windows.Forms.TextBox tbThresholdTrig1;
+        private System.Windows.Forms.TextBox tbPulseTrig1;
+        private System.Windows.Forms.RadioButton rbOffTrig1;
+        private System.Windows.Forms.RadioButton rbPulseTrig1;
+        private System.Windows.Forms.RadioButton rbOnTrig1;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.ComboBox cbTrigger1;
+        private System.Windows.Forms.ComboBox cbOutputTrig1;
+        private System.Windows.Forms.ComboBox cbInputTrig1;
+        private System.Windows.Forms.TabPage pageTrigger7_12;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.CheckBox cbTrigAlarm12;
+        private System.Windows.Forms.TextBox tbThresholdTrig12;
+        private System.Windows.Forms.TextBox tbPulseTrig12;
+        private System.Windows.Forms.RadioButton rbOffTrig12;
+        private System.Windows.Forms.RadioButton rbPulseTrig12;
+        private System.Windows.Forms.RadioButton rbOnTrig12;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.ComboBox cbTrigger12;
+        private System.Windows.Forms.ComboBox cbOutputTrig12;
+        private System.Windows.Forms.ComboBox cbInputTrig12;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private System.Windows.Forms.CheckBox cbTrigAlarm11;
+        private System.Windows.Forms.TextBox tbThresholdTrig11;
+        private System.Windows.Forms.TextBox tbPulseTrig11;
+        private System.Windows.Forms.RadioButton rbOffTrig11;
+        private System.Windows.Forms.RadioButton rbPulseTrig11;
+        private System.Windows.Forms.RadioButton rbOnTrig11;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.ComboBox cbTrigger11;
+        private System.Windows.Forms.ComboBox cbOutputTrig11;
+        private System.Windows.Forms.ComboBox cbInputTrig11;
+        private System.Windows.Forms.Button btnReadFromREPAM712;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.CheckBox cbTrigAlarm10;
+        private System.Windows.Forms.TextBox tbThresholdTrig10;
+        private System.Windows.Forms.TextBox tbPulseTrig10;
+        private System.Windows.Forms.RadioButton rbOffTrig10;
+        private System.Windows.Forms.RadioButton rbPulseTrig10;
+        private System.Windows.Forms.RadioButton rbOnTrig10;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.ComboBox cbTrigger10;
+        private System.Windows.Forms.ComboBox cbOutputTrig10;
+        private System.Windows.Forms.ComboBox cbInputTrig10;
+        private System.Windows.Forms.GroupBox groupBox12;
+        private System.Windows.Forms.CheckBox cbTrigAlarm9;
+        private System.Windows.Forms.TextBox tbThresholdTrig9;
+        private System.Windows.Forms.TextBox tbPulseTrig9;
+        private System.Windows.Forms.RadioButton rbOffTrig9;
+        private System.Windows.Forms.RadioButton rbPulseTrig9;
+        private System.Windows.Forms.RadioButton rbOnTrig9;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.ComboBox cbTrigger9;
+        private System.Windows.Forms.ComboBox cbOutputTrig9;
+        private System.Windows.Forms.ComboBox cbInputTrig9;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.CheckBox cbTrigAlarm8;
+        private System.Windows.Forms.TextBox tbThresholdTrig8;
+        private System.Windows.Forms.TextBox tbPulseTrig8;
+        private System.Windows.Forms.RadioButton rbOffTrig8;
+        private System.Windows.Forms.RadioButton rbPulseTrig8;
+        private System.Windows.Forms.RadioButton rbOnTrig8;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.ComboBox cbTrigger8;
+        private System.Windows.Forms.ComboBox cbOutputTrig8;
+        private System.Windows.Forms.ComboBox cbInputTrig8;
+        private System.Windows.Forms.GroupBox groupBox14;
+        private System.Windows.Forms.CheckBox cbTrigAlarm7;
+        private System.Windows.Forms.TextBox tbThresholdTrig7;
+        private System.Windows.Forms.TextBox tbPulseTrig7;
+        private System.Windows.Forms.RadioButton rbOffTrig7;
+        private System.Windows.Forms.RadioButton rbPulseTrig7;
+        private System.Windows.Forms.RadioButton rbOnTrig7;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.ComboBox cbTrigger7;
+        private System.Windows.Forms.ComboBox cbOutputTrig7;
+        private System.Windows.Forms.ComboBox cbInputTrig7;
+        private System.Windows.Forms.TabPage tabFan;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Button btnReadFanConfig;
+        private System.Windows.Forms.GroupBox gbFan2;
+        private System.Windows.Forms.TextBox tbHighFanFan2;
+        private System.Windows.Forms.TextBox tbHighTempFan2;
+        private System.Windows.Forms.TextBox tbLowFanFan2;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.TextBox tbLowTempFan2;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.ComboBox cbInputFan2;
+        private System.Windows.Forms.GroupBox gbFan1;
+        private System.Windows.Forms.TextBox tbHighFanFan1;
+        private System.Windows.Forms.TextBox tbHighTempFan1;
+        private System.Windows.Forms.TextBox tbLowFanFan1;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.TextBox tbLowTempFan1;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox cbInputFan1;
+        private System.Windows.Forms.TabPage tabDualRF;
+        private CodeArtEng.Gauge.LinearGauge lgSWR;
+        private CodeArtEng.Gauge.LinearGauge lgPref;
+        private CodeArtEng.Gauge.LinearGauge lgPout;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.Label lblDualHeadInterceptREF;
+        private System.Windows.Forms.Label lblVREF;
+        private System.Windows.Forms.Label lblVFWD;
+        private System.Windows.Forms.Label lblDualHeadInterceptFWD;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label lblPeakREF;
+        private System.Windows.Forms.Label lblPeakFWD;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label lblDualHeadWREF;
+        private System.Windows.Forms.Label lblDualHeadWFWD;
+        private System.Windows.Forms.Label lblDualHeaddBmREF;
+        private System.Windows.Forms.Label lblDualHeadSlopeREF;
+        private System.Windows.Forms.Label lblDualHeaddBmFWD;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label lblDualHeadSlopeFWD;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.TextBox tbCouplingREF;
+        private System.Windows.Forms.TextBox tbCouplingFWD;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.ComboBox cbInputREF;
+        private System.Windows.Forms.ComboBox cbInputFWD;
+        private System.Windows.Forms.Button btnReadDualRF;
+        private System.Windows.Forms.GroupBox groupBox16;
+        private System.Windows.Forms.GroupBox groupBox17;
+        private System.Windows.Forms.Button btnMaxREFdBm;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Button btnMaxREFWatt;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Button btnMinREFdBm;
+        private System.Windows.Forms.Button btnMinREFWatt;
+        private System.Windows.Forms.TextBox tbVoltageMaxREF;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.TextBox tbPowerMaxREFWatt;
+        private System.Windows.Forms.TextBox tbPowerMaxREFdBm;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.TextBox tbVoltageMinREF;
+        private System.Windows.Forms.TextBox tbPowerMinREFWatt;
+        private System.Windows.Forms.TextBox tbPowerMinREFdBm;
+        private System.Windows.Forms.GroupBox groupBox18;
+        private System.Windows.Forms.Button btnMaxFWDdBm;
+        private System.Windows.Forms.Button btnMaxFWDWatt;
+        private System.Windows.Forms.Button btnMinFWDdBm;
+        private System.Windows.Forms.Button btnMinFWDWatt;
+        private System.Windows.Forms.TextBox tbPowerMinFWDWatt;
+        private System.Windows.Forms.TextBox tbPowerMinFWDdBm;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.TextBox tbVoltageMaxFWD;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.TextBox tbVoltageMinFWD;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.TextBox tbPowerMaxFWDWatt;
+        private System.Windows.Forms.TextBox tbPowerMaxFWDdBm;
+        private System.Windows.Forms.TabPage tabDewpoint;
+        private System.Windows.Forms.GroupBox groupBox20;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT8;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT7;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT6;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT5;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT4;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT3;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT2;
+        private System.Windows.Forms.TextBox tbHumidFanSpeedT1;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.ComboBox cbHumidFanT8;
+        private System.Windows.Forms.ComboBox cbHumidOutputT8;
+        private System.Windows.Forms.ComboBox cbHumidFanT7;
+        private System.Windows.Forms.ComboBox cbHumidOutputT7;
+        private System.Windows.Forms.ComboBox cbHumidFanT6;
+        private System.Windows.Forms.ComboBox cbHumidOutputT4;
+        private System.Windows.Forms.ComboBox cbHumidFanT5;
+        private System.Windows.Forms.ComboBox cbHumidOutputT6;
+        private System.Windows.Forms.ComboBox cbHumidFanT4;
+        private System.Windows.Forms.ComboBox cbHumidOutputT3;
+        private System.Windows.Forms.ComboBox cbHumidFanT3;
+        private System.Windows.Forms.ComboBox cbHumidOutputT5;
+        private System.Windows.Forms.ComboBox cbHumidFanT2;
+        private System.Windows.Forms.ComboBox cbHumidOutputT2;
+        private System.Windows.Forms.ComboBox cbHumidFanT1;
+        private System.Windows.Forms.ComboBox cbHumidOutputT1;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Button btnReadHumiditySetup;
+        private System.Windows.Forms.GroupBox groupBox22;
+        private System.Windows.Forms.CheckedListBox clbSensorsToCheck;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.TextBox tbTempOffset;
+        private System.Windows.Forms.TextBox tbDegreeWarning;
+        private System.Windows.Forms.GroupBox gbCurrentHumid;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label lblCurrentT;
+        private System.Windows.Forms.Label lblCurrentDewpoint;
+        private System.Windows.Forms.Label lblCurrentRH;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button btnSaveExit;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timDataactive;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.Label label96;
     }
 }

@@ -2,11 +2,31 @@ using System.Windows.Forms;
 using CodeArtEng.Gauge;
 using System.Runtime.Remoting.Channels;
 using static REPAM_Monitor.MainForm;
+using static REPAM_Monitor.REPAMHandler;
 
 namespace REPAM_Monitor
 {
     public partial class SettingsDlg : Form
     {
+        private REPAMHandler sockHandler;
+        private bool closingDown = false;
+        private bool dataActive = false;
+        private StatusREPAM.REPAMventArgs repamData;
+        private System.DateTime lastData = System.DateTime.MinValue;
+
+        public SettingsDlg(REPAMHandler handler)
+        {
+            InitializeComponent();
+            sockHandler = handler;
+            sockHandler.eventREPAMTrigger += onREPAMTriggerInfo;
+            sockHandler.eventREPAMFanController += onREPAMFanControllerInfo;
+            sockHandler.eventREPAMDualRF += onREPAMDualRFInfo;
+            sockHandler.eventREPAM += onREPAM;
+            sockHandler.eventREPAMAIMULInfo += onREPAMAIMUL;
+            sockHandler.eventREPAMHUMIDConfig += onREPAMHUMIDMON;
+            sockHandler.eventREPAMIONamesConfig += onREPAMIONames;
+        }
+
         public void setIONames()
         {
             //AI Multiplier Labels
