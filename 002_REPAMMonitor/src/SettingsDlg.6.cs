@@ -376,11 +376,11 @@ namespace REPAM_Monitor
         private void timer1_Tick(object sender, EventArgs e)
         {
             //Toggle data status
-            if ((DateTime.UtcNow) > (lastData + TimeSpan.FromMilliseconds(500)))
+            if ((DateTime.UtcNow) > (lastData + TimeSpan.FromMilliseconds(2000)))
             {
-                // Data counts as stale when nothing has arrived for more than 500 ms after
-                // lastData. lastData must be a UTC time for this comparison. The buttons are
-                // written only when the state changes, not on every tick.
+                // Data counts as stale when nothing has arrived for more than 2 s after lastData,
+                // as the handler polls about once a second. lastData must be a UTC time for this
+                // comparison. The buttons are written only when the state changes, not on every tick.
                 if (dataActive)
                 {
                     // Disable general buttons

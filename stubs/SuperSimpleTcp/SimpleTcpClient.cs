@@ -1,6 +1,7 @@
 // Stand-in for the SuperSimpleTcp package, which no registry here serves: a plain TCP client on
 // System.Net.Sockets with only the members that the two REPAMHandler classes call.
 using System;
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -97,15 +98,29 @@ namespace SuperSimpleTcp
             {
                 return;
             }
-            TcpClient client = new TcpClient();
-            IAsyncResult ar = client.BeginConnect(_ip, _port, null, null);
+            IPAddress address;
+            if (!IPAddress.TryParse(_ip, out address))
+            {
+                address = Dns.GetHostAddresses(_ip)[0];
+            }
+            // A non-blocking connect that is waited for with Poll needs no thread-pool thread.
+            TcpClient client = new TcpClient(address.AddressFamily);
             try
             {
-                if (!ar.AsyncWaitHandle.WaitOne(Settings.ConnectTimeoutMs) || !client.Connected)
+                client.Client.Blocking = false;
+                try
                 {
-                    throw new TimeoutException("Timeout connecting to " + IpPort);
+                    client.Client.Connect(address, _port);
                 }
-                client.EndConnect(ar);
+                catch (SocketException e) when (e.SocketErrorCode == SocketError.WouldBlock || e.SocketErrorCode == SocketError.InProgress)
+                {
+                }
+                if (!client.Client.Poll(Settings.ConnectTimeoutMs * 1000, SelectMode.SelectWrite)
+                    || (int)client.Client.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Error) != 0)
+                {
+                    throw new TimeoutException("Cannot connect to " + IpPort);
+                }
+                client.Client.Blocking = true;
             }
             catch
             {
