@@ -10,12 +10,6 @@ namespace SuperSimpleTcp
 {
     public class ConnectionEventArgs : EventArgs
     {
-        public string IpPort { get; }
-
-        public ConnectionEventArgs(string ipPort)
-        {
-            IpPort = ipPort;
-        }
     }
 
     public class DataReceivedEventArgs : EventArgs
@@ -30,12 +24,6 @@ namespace SuperSimpleTcp
 
     public class DataSentEventArgs : EventArgs
     {
-        public long BytesSent { get; }
-
-        public DataSentEventArgs(long bytesSent)
-        {
-            BytesSent = bytesSent;
-        }
     }
 
     public class SimpleTcpClientEvents
@@ -133,7 +121,7 @@ namespace SuperSimpleTcp
             _connected = true;
             Thread receiver = new Thread(() => ReceiveLoop(client, _stream)) { IsBackground = true };
             receiver.Start();
-            Events.RaiseConnected(this, new ConnectionEventArgs(IpPort));
+            Events.RaiseConnected(this, new ConnectionEventArgs());
         }
 
         public void Send(string data)
@@ -147,7 +135,7 @@ namespace SuperSimpleTcp
                 }
                 _stream.Write(bytes, 0, bytes.Length);
             }
-            Events.RaiseDataSent(this, new DataSentEventArgs(bytes.Length));
+            Events.RaiseDataSent(this, new DataSentEventArgs());
         }
 
         public void Disconnect()
@@ -196,7 +184,7 @@ namespace SuperSimpleTcp
             {
                 _connected = false;
             }
-            Events.RaiseDisconnected(this, new ConnectionEventArgs(IpPort));
+            Events.RaiseDisconnected(this, new ConnectionEventArgs());
         }
     }
 }
