@@ -269,6 +269,7 @@ namespace REPAMMonitor.Tests
             {
                 REPAM_Monitor.Properties.Settings s = REPAM_Monitor.Properties.Settings.Default;
                 s.Reset();
+                s.IPRepam = "127.0.0.1";
                 s.PortREPAM = unit.Port;
                 s.PortDiscover = FreeUdpPort();
                 settings?.Invoke(s);
