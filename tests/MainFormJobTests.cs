@@ -41,6 +41,13 @@ namespace REPAMMonitor.Tests
                     {
                         Ui.WaitForData(dlg);
                         Ui.Get<TextBox>(dlg, "tbTName8").Text = "Exhaust \"B\"";
+                        // A field that does not parse keeps the dialog open, and nothing is written.
+                        Ui.Get<TextBox>(dlg, "tbThresholdTrig7").Text = "7,5x";
+                        Ui.Answer("Yes", "OK");
+                        Ui.Click(dlg, "btnWriteSaveExit");
+                        Assert.Equal("Error in parameters!", Ui.LastMessage);
+                        Assert.True(dlg.Visible);
+                        Ui.Get<TextBox>(dlg, "tbThresholdTrig7").Text = "7.5";
                         Ui.Answer("Yes");
                         Ui.Click(dlg, "btnWriteSaveExit");
                     });

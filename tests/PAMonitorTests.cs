@@ -69,11 +69,13 @@ namespace REPAMMonitor.Tests
                     Assert.True(triggers.TryTake(out int index, 5000));
                     Assert.Equal(4, index);
 
-                    // A second '{' abandons the frame, and the rest up to the next '{' is dropped;
-                    // a reply that does not parse raises nothing.
+                    // A second '{' abandons the truncated frame and starts the next one; a reply
+                    // that does not parse raises nothing.
                     unit.Send("{\"TRIG\":[5,1,1,0,2,1]{\"TRIG\":[6,1,1,0,2,1]}");
                     unit.Send("{\"TRIG\":[7,1]}");
                     unit.Send("{\"TRIG\":[8,1,1,0,2,1]}");
+                    Assert.True(triggers.TryTake(out index, 5000));
+                    Assert.Equal(6, index);
                     Assert.True(triggers.TryTake(out index, 5000));
                     Assert.Equal(8, index);
                 }

@@ -233,14 +233,18 @@ namespace REPAMMonitor.Tests
         }
 
         /// <summary>
-        /// Answers the next message box with the button of that text and keeps its message.
+        /// Answers the next message boxes, one button text each, and keeps the last message.
         /// </summary>
-        public static void Answer(string button)
+        public static void Answer(params string[] buttons)
         {
             OnOpen(f => f.GetType().Name == "MessageBoxForm", f =>
             {
                 LastMessage = Text(f);
-                f.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                if (buttons.Length > 1)
+                {
+                    Answer(buttons.Skip(1).ToArray());
+                }
+                f.Controls.OfType<Button>().Single(b => b.Text == buttons[0]).PerformClick();
             });
         }
 

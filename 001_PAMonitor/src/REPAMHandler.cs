@@ -88,7 +88,7 @@ namespace PAMonitor
                     int i = 1;
                     foreach (TempSensor t in Temperature)
                     {
-                        s += ", T" + i.ToString() + "=" + t.temperature.ToString("F2", new CultureInfo("en-US").NumberFormat);
+                        s += ", T" + t.number.ToString() + "=" + t.temperature.ToString("F2", new CultureInfo("en-US").NumberFormat);
                         i++;
                     }
                     return
@@ -384,10 +384,8 @@ namespace PAMonitor
             
             public override string ToString()
             {
-                // The second part is a plain string and not a format string, so the braces appear
-                // literally in the output.
                 return string.Format("REPAM Data::Uptime={0}," , UPTIME) +
-                    " DI={DI[0]}/{DI[1]}/{DI[2]}/{DI[3]}, DO={DO[0]}/{DO[1]}/{DO[2]}/{DO[3]}/{DO[4]}/{DO[5]} ";
+                    $" DI={DI[0]}/{DI[1]}/{DI[2]}/{DI[3]}, DO={DO[0]}/{DO[1]}/{DO[2]}/{DO[3]}/{DO[4]}/{DO[5]} ";
             }
         }
        
@@ -474,16 +472,18 @@ namespace PAMonitor
         private enum enumState { WAIT_STX, WAIT_ETX };
         private enumState rxState = enumState.WAIT_STX;
         string rxBuffer;
+        private readonly Decoder rxDecoder = Encoding.UTF8.GetDecoder();
         private void Events_DataReceived(object sender, DataReceivedEventArgs e)
         {
             if (e.Data.Count == 0)
             {
                 return;
             }
-            // Bytes are decoded one chunk at a time. A multi-byte UTF-8 character split across two
-            // chunks would decode wrongly, but the frames handled below only look for ASCII keys
-            // and braces.
-            string str = Encoding.UTF8.GetString(e.Data.Array, 0, e.Data.Count);
+            // The decoder keeps the bytes of a multi-byte UTF-8 character split across two chunks
+            // until the rest arrives, so names in the frames decode whole.
+            char[] chars = new char[rxDecoder.GetCharCount(e.Data.Array, 0, e.Data.Count)];
+            rxDecoder.GetChars(e.Data.Array, 0, e.Data.Count, chars, 0);
+            string str = new string(chars);
             if (showReceiveData)
             {
                 Console.WriteLine("Raw data:: " + str.Replace("\r\n", ""));
@@ -513,12 +513,10 @@ namespace PAMonitor
                             rxBuffer += c.ToString();
 
                             // Frames are treated as flat. A second '{' inside a frame abandons the
-                            // frame collected so far, and characters are then ignored until the
-                            // next '{'. Any reply with a nested object is therefore never
-                            // dispatched.
+                            // truncated frame collected so far and starts a new one there.
                             if (c == '{')
                             {
-                                rxState = enumState.WAIT_STX;
+                                rxBuffer = "{";
                             }
                             else if (c == '}')
                             {
@@ -533,7 +531,7 @@ namespace PAMonitor
                                 }
 
                                 // Lo que sigue es bastante horroroso
-                                if (rxBuffer.Contains("TRIG"))
+                                if (rxBuffer.Contains("\"TRIG\":"))
                                 {
                                     try
                                     {
@@ -563,7 +561,7 @@ namespace PAMonitor
                                         Console.WriteLine("Ups:rxBuffer="+rxBuffer);
                                     }
                                 }
-                                else if (rxBuffer.Contains("TCON"))
+                                else if (rxBuffer.Contains("\"TCON\":"))
                                 {
                                     try
                                     {
@@ -593,7 +591,7 @@ namespace PAMonitor
                                         Console.WriteLine("Ups:rxBuffer=" + rxBuffer);
                                     }
                                 }
-                                else if (rxBuffer.Contains("DUALRF"))
+                                else if (rxBuffer.Contains("\"DUALRF\":"))
                                 {
                                     try
                                     {
@@ -677,8 +675,11 @@ namespace PAMonitor
                                             OnREPAMIONames(prop);
                                         }
                                     }
-                                    catch (Exception)
+                                    catch (Exception ex)
                                     {
+                                        Console.WriteLine("Ups:" + ex.ToString());
+                                        Console.WriteLine("Ups:Str=" + str);
+                                        Console.WriteLine("Ups:rxBuffer=" + rxBuffer);
                                     }
                                 }
                                 else if (rxBuffer.Contains("AIMUL"))

@@ -102,6 +102,7 @@ namespace REPAM_Monitor
         /// </summary>
         private enumState rxState = enumState.WAIT_STX;
         private readonly object balanceLock = new object();
+        private readonly Decoder rxDecoder = Encoding.UTF8.GetDecoder();
 
 
         public REPAMHandler()
@@ -261,10 +262,12 @@ namespace REPAM_Monitor
             {
                 return;
             }
-            // Each chunk is decoded on its own, so a multi-byte UTF-8 character split across two
-            // chunks decodes badly. Framing state and the partial frame carry over between chunks
-            // in rxState and rxBuffer.
-            string rx = Encoding.UTF8.GetString(e.Data.Array, 0, e.Data.Count);
+            // The decoder keeps the bytes of a multi-byte UTF-8 character split across two chunks
+            // until the rest arrives. Framing state and the partial frame carry over between
+            // chunks in rxState and rxBuffer.
+            char[] chars = new char[rxDecoder.GetCharCount(e.Data.Array, 0, e.Data.Count)];
+            rxDecoder.GetChars(e.Data.Array, 0, e.Data.Count, chars, 0);
+            string rx = new string(chars);
             if (showReceiveData)
             {
                 Util.LogDebug($"Raw data:: " + rx.Replace("\r\n",""));
@@ -288,16 +291,15 @@ namespace REPAM_Monitor
                             break;
                         case enumState.WAIT_ETX:
                             {
-                                // Every character after the opening brace is appended, including a
-                                // nested '{' or '}', so rxBuffer always holds the text from the
-                                // most recent '{' up to the current character.
+                                // Every character after the opening brace is appended, so rxBuffer
+                                // always holds the text from the most recent '{' up to the current
+                                // character.
                                 rxBuffer = rxBuffer + c.ToString();
-                                // A second '{' before any '}' abandons the frame and returns to
-                                // WAIT_STX, and that '{' does not start a new frame. A nested JSON
-                                // object therefore never produces a complete frame.
+                                // A second '{' before any '}' abandons the truncated frame and
+                                // starts a new one, so the reply that follows is kept.
                                 if (c == '{')
                                 {
-                                    rxState = enumState.WAIT_STX;
+                                    rxBuffer = "{";
                                 }
                                 else
                                 if (c == '}')
@@ -311,7 +313,7 @@ namespace REPAM_Monitor
                                     // only setting replies are appended to the file, one frame per
                                     // line. The file is opened and closed for each frame, and a
                                     // failed write is ignored and not counted in savedParameters.
-                                    if (saveConfig && !rxBuffer.Contains("UPTIME") && !rxBuffer.Contains("BCAST"))
+                                    if (saveConfig && !rxBuffer.Contains("\"UPTIME\":") && !rxBuffer.Contains("BCAST"))
                                     {
                                         // Save to file
                                         try
@@ -338,11 +340,11 @@ namespace REPAM_Monitor
                                     }
 
 
-                                    // The reply type is found by searching the whole frame text,
-                                    // not by parsing the JSON key, so the order of these checks
-                                    // decides which handler wins. A frame whose text contains both
-                                    // TRIG and UPTIME is handled only as a trigger.
-                                    if (command.Contains("TRIG"))
+                                    // The reply type is found by searching the frame text, so the
+                                    // order of these checks decides which handler wins. The checks
+                                    // before IONAME look for the key with its colon, so a name such
+                                    // as "TRIG lamp" inside an IONAME reply does not match them.
+                                    if (command.Contains("\"TRIG\":"))
                                     {
                                         try
                                         {
@@ -376,7 +378,7 @@ namespace REPAM_Monitor
                                         break;
                                     }
 
-                                    if (command.Contains("TCON"))
+                                    if (command.Contains("\"TCON\":"))
                                     {
                                         try
                                         {
@@ -405,7 +407,7 @@ namespace REPAM_Monitor
                                         break;
                                     }
 
-                                    if (command.Contains("DUALRF"))
+                                    if (command.Contains("\"DUALRF\":"))
                                     {
                                         try
                                         {
@@ -448,8 +450,7 @@ namespace REPAM_Monitor
                                             string[] sa = jobject["IONAME"].ToObject<string[]>();
                                             // Exactly 26 names are expected: 6 analog, 4 digital
                                             // input, 6 output, 2 fan and 8 temperature, taken in
-                                            // that order. Any other count is dropped silently, and
-                                            // parse errors here are not logged.
+                                            // that order. Any other count is dropped silently.
                                             if (sa.Length == 26)
                                             {
                                                 StatusREPAM.REPAMIONamesEventParams ioNames = new StatusREPAM.REPAMIONamesEventParams();
@@ -479,6 +480,9 @@ namespace REPAM_Monitor
                                         }
                                         catch (Exception err)
                                         {
+                                            Util.LogDebug("Ups:" + err.ToString());
+                                            Util.LogDebug("Ups:Str=" + rx);
+                                            Util.LogDebug("Ups:command=" + command);
                                         }
                                         break;
                                     }
@@ -853,11 +857,11 @@ namespace REPAM_Monitor
                 {
                     string tempS = "";
                     int cntTemp = 1;
-                    // Sensors are numbered by their position in the list, not by
-                    // TempSensor.number. With T1 absent, T2 would be printed as T1.
+                    // Sensors are labelled by TempSensor.number, so with T1 absent the first
+                    // entry still reads T2.
                     foreach (var V in Temperature)
                     {
-                        tempS = tempS + ", T" + cntTemp.ToString() + "=" + V.temperature.ToString("F2", new System.Globalization.CultureInfo("en-US").NumberFormat);
+                        tempS = tempS + ", T" + V.number.ToString() + "=" + V.temperature.ToString("F2", new System.Globalization.CultureInfo("en-US").NumberFormat);
                         cntTemp++;
                     }
                     return string.Format("REPAM::Uptime={0}", uptime) +

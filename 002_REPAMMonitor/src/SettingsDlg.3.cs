@@ -15,14 +15,22 @@ namespace REPAM_Monitor
         /// </summary>
         private void SettingsDlg_Load(object sender, EventArgs e)
         {
-            // The write and read buttons start disabled. This method never enables them, so their
-            // enabled state is decided elsewhere.
+            // The write, read and calibration buttons start disabled. This method never enables
+            // them, so their enabled state is decided elsewhere.
             btnWriteSaveExit.Enabled = false;
             btnReadAIMulDiv.Enabled = false;
             btnReadFromREPAM16.Enabled = false;
             btnReadFromREPAM712.Enabled = false;
             btnReadDualRF.Enabled = false;
             btnReadFanConfig.Enabled = false;
+            btnMinFWDWatt.Enabled = false;
+            btnMinFWDdBm.Enabled = false;
+            btnMaxFWDWatt.Enabled = false;
+            btnMaxFWDdBm.Enabled = false;
+            btnMinREFWatt.Enabled = false;
+            btnMinREFdBm.Enabled = false;
+            btnMaxREFWatt.Enabled = false;
+            btnMaxREFdBm.Enabled = false;
          
             // Select proper tab item
             tabSettings.SelectedIndex = Properties.Settings.Default.SettingsTabItemActive;

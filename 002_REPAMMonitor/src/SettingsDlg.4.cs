@@ -8,9 +8,10 @@ namespace REPAM_Monitor
     {
         /// <summary>
         /// Copies every page of the dialog into the application settings and persists them. It does
-        /// not talk to the device itself. The caller decides that from the DialogResult.
+        /// not talk to the device itself. The caller decides that from the DialogResult. Returns
+        /// false when a field does not parse and nothing was stored.
         /// </summary>
-        private void saveSettings()
+        private bool saveSettings()
         {
             // All conversions run inside one try block, and the first unparsable field aborts the
             // rest. Save is then never reached, and the values assigned before the failure are
@@ -273,11 +274,13 @@ namespace REPAM_Monitor
             }
             catch
             {
-                // This only reports the failure. The calling button handlers still set their
-                // DialogResult and close the dialog afterwards.
+                // The failure is reported and returned, so the calling button handlers keep the
+                // dialog open for the field to be mended.
                 Properties.Settings.Default.Reload();
                 MessageBox.Show("Error in parameters!");
+                return false;
             }
+            return true;
         }
         /// <summary>
         /// Yes tells the opener to send the saved settings to the device. The confirmation prompt
@@ -287,7 +290,7 @@ namespace REPAM_Monitor
         {
             if (MessageBox.Show("You are about to write the settings from ALL the pages in settings window to the connected REPAM device!\n\nAre you sure you want to continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                saveSettings();
+                if (!saveSettings()) return;
                 // Setting DialogResult on a modally shown form already closes it. Close is kept as
                 // the explicit step.
                 DialogResult = DialogResult.Yes;
@@ -300,7 +303,7 @@ namespace REPAM_Monitor
         /// </summary>
         private void btnSaveExit_Click(object sender, EventArgs e)
         {
-            saveSettings();
+            if (!saveSettings()) return;
             DialogResult = DialogResult.No;
             Close();
         }

@@ -469,9 +469,8 @@ namespace REPAM_Monitor
                         // the matching calibration point. The fields are only changed locally;
                         // nothing is sent to the device here.
                         tbPowerMinFWDdBm.Text = Util.WtoDBM(pMin).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat);
-                        // Uses the last reading from onREPAM; if no reading has arrived yet,
-                        // repamData is null and the resulting exception shows the numeric-format
-                        // error message.
+                        // Uses the last reading from onREPAM; the button stays off until one has
+                        // arrived.
                         tbVoltageMinFWD.Text = repamData.voltageFWD.ToString();
                     }
                 else

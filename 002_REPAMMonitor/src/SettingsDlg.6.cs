@@ -416,7 +416,7 @@ namespace REPAM_Monitor
         /// <summary>
         /// This tick follows MainForm's static dataActive flag rather than this dialog's own flag. It
         /// sets every listed button on each tick, including the Watt/dBm calibration buttons, so
-        /// those are usable only while MainForm reports live data.
+        /// those are usable only while MainForm reports live data and this dialog holds a reading.
         /// </summary>
         private void timDataactive_Tick(object sender, EventArgs e)
         {
@@ -427,14 +427,14 @@ namespace REPAM_Monitor
             btnReadFromREPAM712.Enabled = MainForm.dataActive;
             btnReadFanConfig.Enabled = MainForm.dataActive;
             btnReadDualRF.Enabled = MainForm.dataActive;
-            btnMinFWDWatt.Enabled = MainForm.dataActive;
-            btnMinFWDdBm.Enabled = MainForm.dataActive;
-            btnMaxFWDWatt.Enabled = MainForm.dataActive;
-            btnMaxFWDdBm.Enabled = MainForm.dataActive;
-            btnMinREFWatt.Enabled = MainForm.dataActive;
-            btnMinREFdBm.Enabled = MainForm.dataActive;
-            btnMaxREFWatt.Enabled = MainForm.dataActive;
-            btnMaxREFdBm.Enabled = MainForm.dataActive;
+            btnMinFWDWatt.Enabled = MainForm.dataActive && repamData != null;
+            btnMinFWDdBm.Enabled = MainForm.dataActive && repamData != null;
+            btnMaxFWDWatt.Enabled = MainForm.dataActive && repamData != null;
+            btnMaxFWDdBm.Enabled = MainForm.dataActive && repamData != null;
+            btnMinREFWatt.Enabled = MainForm.dataActive && repamData != null;
+            btnMinREFdBm.Enabled = MainForm.dataActive && repamData != null;
+            btnMaxREFWatt.Enabled = MainForm.dataActive && repamData != null;
+            btnMaxREFdBm.Enabled = MainForm.dataActive && repamData != null;
 
         }
 
