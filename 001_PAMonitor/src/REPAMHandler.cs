@@ -85,11 +85,9 @@ namespace PAMonitor
                 public override string ToString()
                 {
                     string s = "";
-                    int i = 1;
                     foreach (TempSensor t in Temperature)
                     {
                         s += ", T" + t.number.ToString() + "=" + t.temperature.ToString("F2", new CultureInfo("en-US").NumberFormat);
-                        i++;
                     }
                     return
                         string.Format("REPAM::Uptime={0}", uptime) +

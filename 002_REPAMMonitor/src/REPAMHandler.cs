@@ -856,13 +856,11 @@ namespace REPAM_Monitor
                 public override String ToString()
                 {
                     string tempS = "";
-                    int cntTemp = 1;
                     // Sensors are labelled by TempSensor.number, so with T1 absent the first
                     // entry still reads T2.
                     foreach (var V in Temperature)
                     {
                         tempS = tempS + ", T" + V.number.ToString() + "=" + V.temperature.ToString("F2", new System.Globalization.CultureInfo("en-US").NumberFormat);
-                        cntTemp++;
                     }
                     return string.Format("REPAM::Uptime={0}", uptime) +
                         string.Format(", DI={0}/{1}/{2}/{3}", DI1 ? 1 : 0, DI2 ? 1 : 0, DI3 ? 1 : 0, DI4 ? 1 : 0) +
