@@ -299,7 +299,7 @@ namespace PAMonitor
         }
 
 
-        private readonly object balanceLock = new object();
+        private readonly object rxLock = new object();
         internal object myLock = new Object();
 
         public REPAMHandler(string IP, Int32 port)
@@ -489,7 +489,7 @@ namespace PAMonitor
             // rxState and rxBuffer persist between calls, because a frame can arrive split over
             // several chunks. This lock keeps the framer state consistent if the handler is ever
             // entered from more than one thread.
-            lock (balanceLock)
+            lock (rxLock)
             {
                 foreach (Char c in str)
                 {
@@ -854,7 +854,7 @@ namespace PAMonitor
                                                 (int)data.HUMID[5]);
                                         }
                                         // Every event is raised synchronously on the receive
-                                        // thread while balanceLock is held. A Windows Forms
+                                        // thread while rxLock is held. A Windows Forms
                                         // subscriber must marshal to the UI thread, and a slow
                                         // handler delays the parsing of further data.
                                         OnREPAM(prop);

@@ -98,10 +98,10 @@ namespace REPAM_Monitor
             WAIT_ETX,
         };
         /// <summary>
-        /// Only the receive path changes this state, and always under balanceLock.
+        /// Only the receive path changes this state, and always under rxLock.
         /// </summary>
         private enumState rxState = enumState.WAIT_STX;
-        private readonly object balanceLock = new object();
+        private readonly object rxLock = new object();
         private readonly Decoder rxDecoder = Encoding.UTF8.GetDecoder();
 
 
@@ -274,7 +274,7 @@ namespace REPAM_Monitor
             }
             // Parser state is shared between calls, so chunks must be processed one at a time and
             // in order. The client is set up to raise DataReceived synchronously for that reason.
-            lock (balanceLock)
+            lock (rxLock)
             {
                 foreach (var c in rx)
                 {
@@ -353,15 +353,15 @@ namespace REPAM_Monitor
                                             // numbers. Integer fields are truncated from double,
                                             // so 2.9 becomes 2. A shorter array throws, which is
                                             // logged, and no event is raised.
-                                            double[] sa = jobject["TRIG"].ToObject<double[]>();
+                                            double[] parameters = jobject["TRIG"].ToObject<double[]>();
 
                                             StatusREPAM.REPAMTriggerEventParams trigger = new StatusREPAM.REPAMTriggerEventParams();
-                                            trigger.index = (int)sa[0];
-                                            trigger.analogInput = (int)sa[1];
-                                            trigger.threshold = sa[2];
-                                            trigger.trigger = (int)sa[3];
-                                            trigger.outputControl = (int)sa[4];
-                                            trigger.outputAction = (int)sa[5];
+                                            trigger.index = (int)parameters[0];
+                                            trigger.analogInput = (int)parameters[1];
+                                            trigger.threshold = parameters[2];
+                                            trigger.trigger = (int)parameters[3];
+                                            trigger.outputControl = (int)parameters[4];
+                                            trigger.outputAction = (int)parameters[5];
 
                                             OnREPAMTriggerInfo(trigger);
 
@@ -386,15 +386,15 @@ namespace REPAM_Monitor
                                             // The TCON value must hold at least six integers. A
                                             // non-integer value or a shorter array throws, which
                                             // is logged and drops the frame.
-                                            int[] sa = jobject["TCON"].ToObject<int[]>();
+                                            int[] parameters = jobject["TCON"].ToObject<int[]>();
 
                                             StatusREPAM.REPAMFanControllerEventParams fanController  = new StatusREPAM.REPAMFanControllerEventParams();
-                                            fanController.index = sa[0];
-                                            fanController.input = sa[1];
-                                            fanController.tempLow = sa[2];
-                                            fanController.fanLow = sa[3];
-                                            fanController.tempHigh = sa[4];
-                                            fanController.fanHigh = sa[5];
+                                            fanController.index = parameters[0];
+                                            fanController.input = parameters[1];
+                                            fanController.tempLow = parameters[2];
+                                            fanController.fanLow = parameters[3];
+                                            fanController.tempHigh = parameters[4];
+                                            fanController.fanHigh = parameters[5];
                                             OnREPAMFanControllerInfo(fanController);
 
                                         }
@@ -415,21 +415,21 @@ namespace REPAM_Monitor
                                             // DUALRF needs at least twelve numbers. Input and
                                             // voltage fields are truncated to int. The attenuator
                                             // field is never set here, so it stays 0.
-                                            double[] sa = jobject["DUALRF"].ToObject<double[]>();
+                                            double[] parameters = jobject["DUALRF"].ToObject<double[]>();
 
                                             StatusREPAM.REPAMDualRFEventParams dualRf = new StatusREPAM.REPAMDualRFEventParams();
-                                            dualRf.inputFWD = (int)sa[0];
-                                            dualRf.inputREF = (int)sa[1];
-                                            dualRf.couplingFWD = sa[2];
-                                            dualRf.couplingREF = sa[3];
-                                            dualRf.powerMinFWD = sa[4];
-                                            dualRf.voltageMinFWD = (int)sa[5];
-                                            dualRf.powerMaxFWD = sa[6];
-                                            dualRf.voltageMaxFWD = (int)sa[7];
-                                            dualRf.powerMinREF = sa[8];
-                                            dualRf.voltageMinREF = (int)sa[9];
-                                            dualRf.powerMaxREF = sa[10];
-                                            dualRf.voltageMaxREF = (int)sa[11];
+                                            dualRf.inputFWD = (int)parameters[0];
+                                            dualRf.inputREF = (int)parameters[1];
+                                            dualRf.couplingFWD = parameters[2];
+                                            dualRf.couplingREF = parameters[3];
+                                            dualRf.powerMinFWD = parameters[4];
+                                            dualRf.voltageMinFWD = (int)parameters[5];
+                                            dualRf.powerMaxFWD = parameters[6];
+                                            dualRf.voltageMaxFWD = (int)parameters[7];
+                                            dualRf.powerMinREF = parameters[8];
+                                            dualRf.voltageMinREF = (int)parameters[9];
+                                            dualRf.powerMaxREF = parameters[10];
+                                            dualRf.voltageMaxREF = (int)parameters[11];
                                             OnREPAMDualRFInfo(dualRf);
 
                                         }
@@ -447,33 +447,33 @@ namespace REPAM_Monitor
                                         try
                                         {
                                             var jobject = JObject.Parse(command);
-                                            string[] sa = jobject["IONAME"].ToObject<string[]>();
+                                            string[] parameters = jobject["IONAME"].ToObject<string[]>();
                                             // Exactly 26 names are expected: 6 analog, 4 digital
                                             // input, 6 output, 2 fan and 8 temperature, taken in
                                             // that order. Any other count is dropped silently.
-                                            if (sa.Length == 26)
+                                            if (parameters.Length == 26)
                                             {
                                                 StatusREPAM.REPAMIONamesEventParams ioNames = new StatusREPAM.REPAMIONamesEventParams();
                                                 int index = 0;
                                                 for (int i = 0; i < ioNames.AINames.Length; i++)
                                                 {
-                                                    ioNames.AINames[i] = sa[index++];
+                                                    ioNames.AINames[i] = parameters[index++];
                                                 }
                                                 for (int i = 0; i < ioNames.DINames.Length; i++)
                                                 {
-                                                    ioNames.DINames[i] = sa[index++];
+                                                    ioNames.DINames[i] = parameters[index++];
                                                 }
                                                 for (int i = 0; i < ioNames.DOUTNames.Length; i++)
                                                 {
-                                                    ioNames.DOUTNames[i] = sa[index++];
+                                                    ioNames.DOUTNames[i] = parameters[index++];
                                                 }
                                                 for (int i = 0; i < ioNames.FANNames.Length; i++)
                                                 {
-                                                    ioNames.FANNames[i] = sa[index++];
+                                                    ioNames.FANNames[i] = parameters[index++];
                                                 }
                                                 for (int i = 0; i < ioNames.TNames.Length; i++)
                                                 {
-                                                    ioNames.TNames[i] = sa[index++];
+                                                    ioNames.TNames[i] = parameters[index++];
                                                 }
                                                 OnREPAMIONames(ioNames);
                                             }
@@ -492,18 +492,18 @@ namespace REPAM_Monitor
                                         try
                                         {
                                             var jobject = JObject.Parse(command);
-                                            double[] sa = jobject["HUMIDMON"].ToObject<double[]>();
+                                            double[] parameters = jobject["HUMIDMON"].ToObject<double[]>();
 
                                             // Exactly 11 values are required: the mask, threshold,
                                             // offset and eight output numbers. Other lengths are
                                             // ignored without logging.
-                                            if (sa.Length == 11)
+                                            if (parameters.Length == 11)
                                             {
                                                 StatusREPAM.REPAMHUMIDMONEventParams humidmon = new StatusREPAM.REPAMHUMIDMONEventParams();
                                                 // The first value is a bit mask for sensors T1 to
                                                 // T8, bit 0 for T1. For example 5 (0b101) enables T1
                                                 // and T3 only.
-                                                int mask = (int)sa[0];
+                                                int mask = (int)parameters[0];
                                                 humidmon.T1Enabled = ((mask & 0x01) > 0);
                                                 humidmon.T2Enabled = ((mask & 0x02) > 0);
                                                 humidmon.T3Enabled = ((mask & 0x04) > 0);
@@ -513,19 +513,19 @@ namespace REPAM_Monitor
                                                 humidmon.T7Enabled = ((mask & 0x40) > 0);
                                                 humidmon.T8Enabled = ((mask & 0x80) > 0);
 
-                                                humidmon.threshold = sa[1];
-                                                humidmon.tempOffset = sa[2];
+                                                humidmon.threshold = parameters[1];
+                                                humidmon.tempOffset = parameters[2];
                                                 // A negative value cast from double to uint is
                                                 // unchecked here, so its result should not be relied
                                                 // on.
-                                                humidmon.OutputT1 = (uint)sa[3];
-                                                humidmon.OutputT2 = (uint)sa[4];
-                                                humidmon.OutputT3 = (uint)sa[5];
-                                                humidmon.OutputT4 = (uint)sa[6];
-                                                humidmon.OutputT5 = (uint)sa[7];
-                                                humidmon.OutputT6 = (uint)sa[8];
-                                                humidmon.OutputT7 = (uint)sa[9];
-                                                humidmon.OutputT8 = (uint)sa[10];
+                                                humidmon.OutputT1 = (uint)parameters[3];
+                                                humidmon.OutputT2 = (uint)parameters[4];
+                                                humidmon.OutputT3 = (uint)parameters[5];
+                                                humidmon.OutputT4 = (uint)parameters[6];
+                                                humidmon.OutputT5 = (uint)parameters[7];
+                                                humidmon.OutputT6 = (uint)parameters[8];
+                                                humidmon.OutputT7 = (uint)parameters[9];
+                                                humidmon.OutputT8 = (uint)parameters[10];
                                                 OnREPAMHUMID(humidmon);
                                             }
                                         }
@@ -543,19 +543,19 @@ namespace REPAM_Monitor
                                         try
                                         {
                                             var jobject = JObject.Parse(command);
-                                            double[] sa = jobject["AIMUL"].ToObject<double[]>();
+                                            double[] parameters = jobject["AIMUL"].ToObject<double[]>();
 
                                             // Exactly six multipliers, one per analog input, are
                                             // required. Any other count is ignored.
-                                            if (sa.Length == 6)
+                                            if (parameters.Length == 6)
                                             {
                                                 StatusREPAM.REPAMAIMULEventParams aimulInfo = new StatusREPAM.REPAMAIMULEventParams();
-                                                aimulInfo.AIMul1 = sa[0];
-                                                aimulInfo.AIMul2 = sa[1];
-                                                aimulInfo.AIMul3 = sa[2];
-                                                aimulInfo.AIMul4 = sa[3];
-                                                aimulInfo.AIMul5 = sa[4];
-                                                aimulInfo.AIMul6 = sa[5];
+                                                aimulInfo.AIMul1 = parameters[0];
+                                                aimulInfo.AIMul2 = parameters[1];
+                                                aimulInfo.AIMul3 = parameters[2];
+                                                aimulInfo.AIMul4 = parameters[3];
+                                                aimulInfo.AIMul5 = parameters[4];
+                                                aimulInfo.AIMul6 = parameters[5];
                                                 OnREPAMAIMUL(aimulInfo);
                                             }
                                         }
@@ -574,21 +574,21 @@ namespace REPAM_Monitor
                                         try
                                         {
                                             var jobject = JObject.Parse(command);
-                                            string[] sa = jobject["IPCONFIG"].ToObject<string[]>();
+                                            string[] parameters = jobject["IPCONFIG"].ToObject<string[]>();
 
-                                            if (sa.Length == 5)
+                                            if (parameters.Length == 5)
                                             {
                                                 StatusREPAM.REPAMIPConfigEventParams ipCfg = new StatusREPAM.REPAMIPConfigEventParams();
                                                 // Any value whose uppercase form contains TRUE
                                                 // counts as DHCP on, so "true" and "TRUE" both
                                                 // enable it.
-                                                ipCfg.DHCP = sa[0].ToUpper().Contains("TRUE");
-                                                ipCfg.IPAddress = sa[1];
-                                                ipCfg.GWAddress = sa[2];
-                                                ipCfg.Netmask = sa[3];
+                                                ipCfg.DHCP = parameters[0].ToUpper().Contains("TRUE");
+                                                ipCfg.IPAddress = parameters[1];
+                                                ipCfg.GWAddress = parameters[2];
+                                                ipCfg.Netmask = parameters[3];
                                                 // The port must parse as an integer. Otherwise the
                                                 // exception is logged and no event is raised.
-                                                ipCfg.Port = int.Parse(sa[4]);
+                                                ipCfg.Port = int.Parse(parameters[4]);
                                                 OnREPAMIPConfig(ipCfg);
                                             }
                                         }

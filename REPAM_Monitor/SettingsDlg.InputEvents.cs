@@ -513,12 +513,11 @@ namespace REPAM_Monitor
         {
             try
             {
-                // The variable is named pMin but holds the maximum point here.
-                double pMin = Convert.ToDouble(tbPowerMaxFWDWatt.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
+                double pMax = Convert.ToDouble(tbPowerMaxFWDWatt.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (MessageBox.Show("The entered \"Watt value\" will now be transferred to the \"dBm value\" below and a reading of the voltage from the forward port will be placed in the \"Voltage max forward\" entryfield.\nChanges will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                 {
 
-                        tbPowerMaxFWDdBm.Text = Util.WtoDBM(pMin).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat);
+                        tbPowerMaxFWDdBm.Text = Util.WtoDBM(pMax).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat);
                         // The max point takes the same live forward voltage as the min buttons;
                         // the calibration is only meaningful if the device sees the matching power
                         // when this is pressed.
@@ -538,11 +537,11 @@ namespace REPAM_Monitor
         {
             try
             {
-                double pMin = Convert.ToDouble(tbPowerMaxFWDdBm.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
+                double pMax = Convert.ToDouble(tbPowerMaxFWDdBm.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (MessageBox.Show("The entered \"dBm value\" will now be transferred to the \"Watt value\" above and a reading of the voltage from the forward port will be placed in the \"Voltage max forward\" entryfield.\nChanges will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                 {
 
-                        tbPowerMaxFWDWatt.Text = Util.DBMtoW(pMin).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat);
+                        tbPowerMaxFWDWatt.Text = Util.DBMtoW(pMax).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat);
                         tbVoltageMaxFWD.Text = repamData.voltageFWD.ToString();
 
                 }
