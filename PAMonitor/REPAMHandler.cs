@@ -736,38 +736,38 @@ namespace PAMonitor
                                         prop.DO4 = (data.DO[3] == 1);
                                         prop.DO5 = (data.DO[4] == 1);
                                         prop.DO6 = (data.DO[5] == 1);
-                                        prop.AI1 = (double)(data.AI[0]);
-                                        prop.AI2 = (double)(data.AI[1]);
-                                        prop.AI3 = (double)(data.AI[2]);
-                                        prop.AI4 = (double)(data.AI[3]);
-                                        prop.AI5 = (double)(data.AI[4]);
-                                        prop.AI6 = (double)(data.AI[5]);
+                                        prop.AI1 = data.AI[0];
+                                        prop.AI2 = data.AI[1];
+                                        prop.AI3 = data.AI[2];
+                                        prop.AI4 = data.AI[3];
+                                        prop.AI5 = data.AI[4];
+                                        prop.AI6 = data.AI[5];
                                         // AIPEAK, AIRAW, FAN and power are optional. When one is
                                         // absent, the matching properties keep their default of 0.
                                         // Subscribers cannot tell a missing value from a real
                                         // zero.
                                         if ((data != null) && (data.AIPEAK != null))
                                         {
-                                            prop.PEAKAI1 = (double)data.AIPEAK[0];
-                                            prop.PEAKAI2 = (double)data.AIPEAK[1];
-                                            prop.PEAKAI3 = (double)data.AIPEAK[2];
-                                            prop.PEAKAI4 = (double)data.AIPEAK[3];
-                                            prop.PEAKAI5 = (double)data.AIPEAK[4];
-                                            prop.PEAKAI6 = (double)data.AIPEAK[5];
+                                            prop.PEAKAI1 = data.AIPEAK[0];
+                                            prop.PEAKAI2 = data.AIPEAK[1];
+                                            prop.PEAKAI3 = data.AIPEAK[2];
+                                            prop.PEAKAI4 = data.AIPEAK[3];
+                                            prop.PEAKAI5 = data.AIPEAK[4];
+                                            prop.PEAKAI6 = data.AIPEAK[5];
                                         }                                        
                                         if ((data != null) && (data.AIRAW != null))
                                         {
-                                            prop.RAWAI1 = (double)data.AIRAW[0];
-                                            prop.RAWAI2 = (double)data.AIRAW[1];
-                                            prop.RAWAI3 = (double)data.AIRAW[2];
-                                            prop.RAWAI4 = (double)data.AIRAW[3];
-                                            prop.RAWAI5 = (double)data.AIRAW[4];
-                                            prop.RAWAI6 = (double)data.AIRAW[5];
+                                            prop.RAWAI1 = data.AIRAW[0];
+                                            prop.RAWAI2 = data.AIRAW[1];
+                                            prop.RAWAI3 = data.AIRAW[2];
+                                            prop.RAWAI4 = data.AIRAW[3];
+                                            prop.RAWAI5 = data.AIRAW[4];
+                                            prop.RAWAI6 = data.AIRAW[5];
                                         }
                                         if ((data != null) && (data.FAN != null))
                                         {
-                                            prop.FAN1 = (int)data.FAN[0];
-                                            prop.FAN2 = (int)data.FAN[1];
+                                            prop.FAN1 = data.FAN[0];
+                                            prop.FAN2 = data.FAN[1];
                                         }
                                         // The ALARM array is passed through as is and may be null.
                                         prop.ALARM = data.ALARM;
@@ -777,15 +777,15 @@ namespace PAMonitor
                                             // The expected power layout is [fwd W, fwd peak, fwd
                                             // dBm, fwd voltage, ref W, ref peak, ref dBm, ref
                                             // voltage, SWR]. The voltages are truncated to int.
-                                            prop.powerFWD = (double)data.power[0];
-                                            prop.peakFWD = (double)data.power[1];
-                                            prop.dbmFWD = (double)data.power[2];
+                                            prop.powerFWD = data.power[0];
+                                            prop.peakFWD = data.power[1];
+                                            prop.dbmFWD = data.power[2];
                                             prop.voltageFWD = (int)data.power[3];
-                                            prop.powerREF = (double)data.power[4];
-                                            prop.peakREF = (double)data.power[5];
-                                            prop.dbmREF = (double)data.power[6];
+                                            prop.powerREF = data.power[4];
+                                            prop.peakREF = data.power[5];
+                                            prop.dbmREF = data.power[6];
                                             prop.voltageREF = (int)data.power[7];
-                                            prop.powerSWR = (double)data.power[8];
+                                            prop.powerSWR = data.power[8];
                                         }
 
                                         // Temperature only holds the sensors present in the frame,
@@ -800,42 +800,42 @@ namespace PAMonitor
                                             // the sensor as not valid. That is an exact double
                                             // comparison, so it relies on the value parsing to the
                                             // same double as the literal.
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(1, (double)data.T1[0], (int)data.T1[1], (int)data.T1[2], (data.T1[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(1, data.T1[0], (int)data.T1[1], (int)data.T1[2], (data.T1[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T2 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(2, (double)data.T2[0], (int)data.T2[1], (int)data.T2[2], (data.T2[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(2, data.T2[0], (int)data.T2[1], (int)data.T2[2], (data.T2[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T3 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(3, (double)data.T3[0], (int)data.T3[1], (int)data.T3[2], (data.T3[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(3, data.T3[0], (int)data.T3[1], (int)data.T3[2], (data.T3[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T4 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(4, (double)data.T4[0], (int)data.T4[1], (int)data.T4[2], (data.T4[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(4, data.T4[0], (int)data.T4[1], (int)data.T4[2], (data.T4[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T5 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(5, (double)data.T5[0], (int)data.T5[1], (int)data.T5[2], (data.T5[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(5, data.T5[0], (int)data.T5[1], (int)data.T5[2], (data.T5[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T6 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(6, (double)data.T6[0], (int)data.T6[1], (int)data.T6[2], (data.T6[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(6, data.T6[0], (int)data.T6[1], (int)data.T6[2], (data.T6[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T7 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(7, (double)data.T7[0], (int)data.T7[1], (int)data.T7[2], (data.T7[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(7, data.T7[0], (int)data.T7[1], (int)data.T7[2], (data.T7[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         if (data.T8 != null)
                                         {
-                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(8, (double)data.T8[0], (int)data.T8[1], (int)data.T8[2], (data.T8[0] != -99.9));
+                                            var temp = new REPAMHandler.StatusREPAM.REPAMventArgs.TempSensor(8, data.T8[0], (int)data.T8[1], (int)data.T8[2], (data.T8[0] != -99.9));
                                             prop.Temperature.Add(temp);
                                         }
                                         // HUMID is [temperature, RH, dew point, errors,
@@ -845,9 +845,9 @@ namespace PAMonitor
                                         // When HUMID is absent, rhSensor stays null.
                                         if (data.HUMID != null)
                                         {
-                                            prop.rhSensor = new REPAMHandler.StatusREPAM.REPAMventArgs.RHSensor((double)data.HUMID[0],
-                                                (double)data.HUMID[1],
-                                                (double)data.HUMID[2],
+                                            prop.rhSensor = new REPAMHandler.StatusREPAM.REPAMventArgs.RHSensor(data.HUMID[0],
+                                                data.HUMID[1],
+                                                data.HUMID[2],
                                                 (int)data.HUMID[3],
                                                 (int)data.HUMID[4],
                                                 (data.HUMID[0] != -99.9),

@@ -249,14 +249,14 @@ namespace REPAM_Monitor
             tbDegreeWarning.Text = Properties.Settings.Default.HumidThreshold.ToString(new CultureInfo("en-US").NumberFormat);
             tbTempOffset.Text = Properties.Settings.Default.HumidTempOffset.ToString(new CultureInfo("en-US").NumberFormat);
             // Configure humidity outputs
-            cbHumidOutputT1.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT1 & 0x07);
-            cbHumidOutputT2.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT2 & 0x07);
-            cbHumidOutputT3.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT3 & 0x07);
-            cbHumidOutputT4.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT4 & 0x07);
-            cbHumidOutputT5.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT5 & 0x07);
-            cbHumidOutputT6.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT6 & 0x07);
-            cbHumidOutputT7.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT7 & 0x07);
-            cbHumidOutputT8.SelectedIndex = (int)(Properties.Settings.Default.HumidOutputT8 & 0x07);
+            cbHumidOutputT1.SelectedIndex = Properties.Settings.Default.HumidOutputT1 & 0x07;
+            cbHumidOutputT2.SelectedIndex = Properties.Settings.Default.HumidOutputT2 & 0x07;
+            cbHumidOutputT3.SelectedIndex = Properties.Settings.Default.HumidOutputT3 & 0x07;
+            cbHumidOutputT4.SelectedIndex = Properties.Settings.Default.HumidOutputT4 & 0x07;
+            cbHumidOutputT5.SelectedIndex = Properties.Settings.Default.HumidOutputT5 & 0x07;
+            cbHumidOutputT6.SelectedIndex = Properties.Settings.Default.HumidOutputT6 & 0x07;
+            cbHumidOutputT7.SelectedIndex = Properties.Settings.Default.HumidOutputT7 & 0x07;
+            cbHumidOutputT8.SelectedIndex = Properties.Settings.Default.HumidOutputT8 & 0x07;
             // Bits 8 to 14 hold the fan speed and bit 15 picks fan entry 2 instead of 1. For
             // example, 0x8A03 selects output 3, speed 0x0A = 10 and fan entry 2. When the speed
             // bits are zero, the fan entry is 0 and the speed is "0", even if bit 15 is set.

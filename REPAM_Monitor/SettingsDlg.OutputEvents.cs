@@ -14,18 +14,17 @@ namespace REPAM_Monitor
         {
             try
             {
-                var ni = (System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat;
                 // The en-US format makes '.' the decimal separator whatever the Windows locale.
                 // "12.5" reads as 12.5, and "12,5" reads as 125 because the comma counts as a
                 // thousands separator. An empty field or non-numeric text throws before the prompt
                 // appears.
-                Double value = Convert.ToDouble(tbPowerMinREFWatt.Text, (IFormatProvider)ni);
+                Double value = Convert.ToDouble(tbPowerMinREFWatt.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("The entered \"Watt value\" will now be transferred to the \"dBm value\" below and a reading of the voltage from the reflected port will be placed in the \"Voltage min reflected\" entryfield.\n" +
                                                                             "Changes will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
                     // The result is rounded to one decimal with a '.' separator, e.g. 43.468 is
                     // shown as "43.5".
-                    tbPowerMinREFdBm.Text = Util.WtoDBM(value).ToString("F1", ((System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat)); // compute dBm value
+                    tbPowerMinREFdBm.Text = Util.WtoDBM(value).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat); // compute dBm value
                     // This is the reflected voltage held in repamData at the moment OK is pressed,
                     // paired with the entered power as a calibration point. As the prompt says,
                     // the device only receives it on "Write to REPAM device and Exit".
@@ -55,14 +54,13 @@ namespace REPAM_Monitor
         {
             try
             {
-                var ni = (System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat;
-                Double value = Convert.ToDouble(tbPowerMinREFdBm.Text, (IFormatProvider)ni);
+                Double value = Convert.ToDouble(tbPowerMinREFdBm.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("The entered \"dBm value\" will now be transferred to the \"Watt value\" above and a reading of the voltage from the reflected port will be placed in the \"Voltage min reflected\" entryfield.\n" +
                                                                             "Changes will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
                     // The result is rounded to one decimal, so any result below 0.05 W is shown as
                     // "0.0".
-                    tbPowerMinREFWatt.Text = Util.DBMtoW(value).ToString("F1", ((System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat)); // compute Watt value
+                    tbPowerMinREFWatt.Text = Util.DBMtoW(value).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat); // compute Watt value
                     tbVoltageMinREF.Text = repamData.voltageREF.ToString(); // set voltage for future calibration
                 }
                 else
@@ -85,12 +83,11 @@ namespace REPAM_Monitor
         {
             try
             {
-                var ni = (System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat;
-                Double value = Convert.ToDouble(tbPowerMaxREFWatt.Text, (IFormatProvider)ni);
+                Double value = Convert.ToDouble(tbPowerMaxREFWatt.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("The entered \"Watt value\" will now be transferred to the \"dBm value\" below and a reading of the voltage from the reflected port will be placed in the \"Voltage max reflected\" entryfield.\n" +
                                                                             "Changes will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
-                    tbPowerMaxREFdBm.Text = Util.WtoDBM(value).ToString("F1", ((System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat)); // compute dBm value
+                    tbPowerMaxREFdBm.Text = Util.WtoDBM(value).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat); // compute dBm value
                     tbVoltageMaxREF.Text = repamData.voltageREF.ToString(); // set voltage for future calibration
                 }
                 else
@@ -111,12 +108,11 @@ namespace REPAM_Monitor
         {
             try
             {
-                var ni = (System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat;
-                Double value = Convert.ToDouble(tbPowerMaxREFdBm.Text, (IFormatProvider)ni);
+                Double value = Convert.ToDouble(tbPowerMaxREFdBm.Text, new System.Globalization.CultureInfo("en-US").NumberFormat);
                 if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("The entered \"dBm value\" will now be transferred to the \"Watt value\" above and a reading of the voltage from the reflected port will be placed in the \"Voltage max reflected\" entryfield.\n" +
                                                                             "Changes will only take effect when \"Write to REPAM device and Exit\" has been pressed!\nContinue?", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
-                    tbPowerMaxREFWatt.Text = Util.DBMtoW(value).ToString("F1", ((System.Globalization.NumberFormatInfo)new System.Globalization.CultureInfo("en-US").NumberFormat)); // compute Watt value
+                    tbPowerMaxREFWatt.Text = Util.DBMtoW(value).ToString("F1", new System.Globalization.CultureInfo("en-US").NumberFormat); // compute Watt value
                     tbVoltageMaxREF.Text = repamData.voltageREF.ToString(); // set voltage for future calibration
                 }
                 else
