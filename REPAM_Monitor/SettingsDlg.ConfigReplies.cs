@@ -199,10 +199,10 @@ namespace REPAM_Monitor
             this.Invoke((MethodInvoker)(() =>
             {
                 // The device sends RF detector calibration regardless of which tab is shown, but
-                // the fields are only refreshed while the sixth tab is selected, so a message
+                // the fields are only refreshed while the Dual RF Head tab is selected, so a message
                 // arriving on any other tab is dropped and the fields keep their previous values
                 // until the next one.
-                if (tabSettings.SelectedIndex == 5)
+                if (tabSettings.SelectedTab == tabDualRF)
                 {
                     // The input indexes from the device go straight into SelectedIndex, so a value
                     // outside the combo box range throws.

@@ -301,7 +301,7 @@ namespace REPAM_Monitor
             cbInputFan2.Items[7] = tbTName7.Text.Length == 0 ? "T7" : "T7" + "-" + tbTName7.Text;
             cbInputFan2.Items[8] = tbTName8.Text.Length == 0 ? "T8" : "T8" + "-" + tbTName8.Text;
 
-            //Centrifugal Fan
+            //Dual RF Head inputs
             cbInputFWD.Items[1] = tbAIName1.Text.Length == 0 ? "AI1" : "AI1" + "-" + tbAIName1.Text;
             cbInputFWD.Items[2] = tbAIName2.Text.Length == 0 ? "AI2" : "AI2" + "-" + tbAIName2.Text;
             cbInputFWD.Items[3] = tbAIName3.Text.Length == 0 ? "AI3" : "AI3" + "-" + tbAIName3.Text;
